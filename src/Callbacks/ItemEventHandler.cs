@@ -1,0 +1,7 @@
+namespace Callbacks
+{
+	/// <summary>
+	/// Follows the sender-plus-arguments event pattern, carrying a Credentials value.
+	/// </summary>
+	internal delegate void ItemEventHandler(object sender, j.Credentials e);
+}

@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Web.Services;
+
+namespace Errors
+{
+    [GeneratedCode("System.Web.Services", "4.0.30319.1")]
+    public delegate void ErrorEventHandler(object sender, StringResults.StringResultCompletedEventArgs e);
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Ever2One.Evernote.Parser
+{
+  [Serializable]
+  public partial class ParsingException : Exception
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public ParsingException(string message)
+    {
+      CheckRuntime();
+      // The resource prefix is prepended with no separator. string.Concat treats a null message as
+      // empty, leaving only the prefix.
+      aoi((object) this, ConcatMessage(GetParsingNote(), message));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void CheckRuntime()
+    {
+      Diagnostics.InitGuard.Initialize();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetParsingNote()
+    {
+      return (object) Properties.Resources.Import_ErrorParsingNote;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object ConcatMessage(object prefix, object text)
+    {
+      return (object) string.Concat((string) prefix, (string) text);
+    }
+  }
+}

@@ -1,0 +1,7 @@
+namespace Messaging
+{
+	/// <summary>
+	/// Takes a single CipherRequest and no sender, unlike event-style handlers.
+	/// </summary>
+	internal delegate void MessageHandler(g.CipherRequest request);
+}

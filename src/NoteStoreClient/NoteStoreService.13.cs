@@ -1,0 +1,592 @@
+namespace NoteStoreClient
+{
+	using System;
+	using System.Text;
+	using TBase = Thrift.Protocol.TBase;
+	using TProcessor = Thrift.TProcessor;
+	using Thrift.Protocol;
+	using Thrift.Transport;
+	
+	public partial class NoteStoreService
+	{
+		public partial class updateResource_result : TBase
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void EnsureLoaded()
+            {
+                Diagnostics.InitGuard.Initialize();
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static TStruct ReadStructStart(object o)
+            {
+                // Only the struct-begin marker is consumed here, and the fields are read one at a
+                // time after it.
+                return ((global::Thrift.Protocol.TProtocol)o).ReadStructBegin();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static TField ReadFieldStart(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadFieldBegin();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static int ReadI32Value(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadI32();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SkipField(object o, TType @as)
+            {
+                // Skip follows the wire type to consume the value whole, including nested
+                // containers.
+                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, @as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void ReadUserException(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void ReadSystemException(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void ReadNotFoundException(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void ReadFieldEnd6(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).ReadFieldEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void ReadStructEnd5(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).ReadStructEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteStructStart(object o, TStruct @as)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteStructBegin(@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteFieldStart(object o, TField @as)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldBegin(@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteI32Value(object o, int @as)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteI32(@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteFieldEnd5(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteUserException(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Write((global::Thrift.Protocol.TProtocol)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteSystemException(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Write((global::Thrift.Protocol.TProtocol)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteNotFoundException(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Write((global::Thrift.Protocol.TProtocol)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteFieldStop9(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldStop();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteStructEnd6(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteStructEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object AppendString(object o, object @as)
+            {
+                // Appending a null string adds nothing, so an unset field prints as empty text.
+                return ((global::System.Text.StringBuilder)o).Append((string)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object AppendInt(object o, int @as)
+            {
+                return ((global::System.Text.StringBuilder)o).Append(@as);
+            }
+
+            /// <summary>
+            /// Records which result fields were received or assigned. A null field and a field that
+            /// was never sent would otherwise look the same.
+            /// </summary>
+            [Serializable]
+            public struct Isset {
+				/// <summary>
+				/// Only one of these four is expected to be true for a given reply.
+				/// </summary>
+				public bool success;
+				public bool userException;
+				public bool systemException;
+				public bool notFoundException;
+			}
+		}
+		
+		[Serializable]
+		public partial class getResourceData_args : TBase
+        {
+			private string authenticationToken;
+			private string guid;
+
+			/// <summary>
+			/// Public so that the serialization code and callers can read or clear the flags
+			/// directly without touching the values.
+			/// </summary>
+			public Isset __isset;
+			public string AuthenticationToken
+			{
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+				{
+					return authenticationToken;
+				}
+				
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+				{
+					// Every assignment marks the field as set, null included. That lets a reader
+					// tell "never given" from "given", while Write still drops nulls.
+					__isset.authenticationToken = true;
+					this.authenticationToken = value;
+				}
+			}
+
+			public string Guid
+			{
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+				{
+					return guid;
+				}
+				
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+				{
+					__isset.guid = true;
+					this.guid = value;
+				}
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public getResourceData_args() {
+                // The init guard runs before anything else in the constructor, on every new
+                // instance.
+                EnsureLoaded();
+                nC59A48WGHldZ2pJRQb(this);
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public void Read (TProtocol iprot)
+			{
+				// Read accepts the fields in whatever order they arrive. It does not require
+				// either one to be present, and callers check __isset to know what was received.
+				TField field;
+				ReadStructStart(iprot);
+				while (true)
+				{
+					field = ReadFieldStart(iprot);
+					// Fields may arrive in any order and some may be missing. The loop runs until
+					// the Stop marker, so a reply that leaves out a field simply leaves that
+					// field's flag false.
+					if (field.Type == TType.Stop)
+					{
+						break;
+					}
+					switch (field.ID)
+					{
+						case 1:
+							// A known ID with an unexpected wire type is skipped as well. The
+							// field keeps whatever value and flag it had before this Read.
+							if (field.Type == TType.String)
+							{
+								// Thrift decodes the string from UTF-8 on the wire.
+								authenticationToken = (string)ReadStringValue(iprot);
+								__isset.authenticationToken = true;
+							}
+							else
+							{
+								// Skip consumes the whole value of the given type, nested structs
+								// and lists included, so the next field header is read from the
+								// right position.
+								SkipField(iprot, field.Type);
+							}
+							break;
+						case 2:
+							if (field.Type == TType.String)
+							{
+								guid = (string)ReadStringValue(iprot);
+								__isset.guid = true;
+							}
+							else
+							{
+								SkipField(iprot, field.Type);
+							}
+							break;
+						// Unknown field IDs are skipped rather than rejected. Fields added to the
+						// message on the other side then do not break parsing here.
+						default:
+							SkipField(iprot, field.Type);
+							break;
+					}
+					// ReadFieldEnd must follow every field, skipped ones too, or the protocol's
+					// reading state falls out of step.
+					ReadFieldEnd5(iprot);
+				}
+				ReadStructEnd4(iprot);
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public void Write (TProtocol oprot)
+			{
+				TStruct struc = new TStruct(Strings.StringTable.sLAt8aaXx(37864));
+				WriteStructStart(oprot, struc);
+				// One TField value is reused for every field. Each block sets Name, Type and ID
+				// before writing, so no value from an earlier field carries over.
+				TField field = default(TField);
+				// A field is written only when it is both non-null and flagged as set. Assigning
+				// null through the property sets the flag, but the field is still left out of the
+				// message.
+				if (authenticationToken != null && __isset.authenticationToken)
+				{
+					field.Name = Strings.StringTable.sLAt8aaXx(37908);
+					field.Type = TType.String;
+					// These IDs must match the ones Read switches on, and the ones used by the
+					// remote note store. Here 1 is the token and 2 is the resource guid.
+					field.ID = 1;
+					WriteFieldStart(oprot, field);
+					WriteStringValue(oprot, authenticationToken);
+					WriteFieldEnd4(oprot);
+				}
+				if (guid != null && __isset.guid)
+				{
+					field.Name = Strings.StringTable.sLAt8aaXx(37950);
+					field.Type = TType.String;
+					field.ID = 2;
+					WriteFieldStart(oprot, field);
+					WriteStringValue(oprot, guid);
+					WriteFieldEnd4(oprot);
+				}
+				// The Stop marker must come before the struct end. A reader loops until it sees
+				// Stop, so leaving it out makes the reader run on into the following data.
+				WriteFieldStop7(oprot);
+				WriteStructEnd4(oprot);
+			}
+			
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override string ToString()
+            {
+                // The output lists both fields in order, token first, then guid.
+                StringBuilder __sb = new StringBuilder(Strings.StringTable.sLAt8aaXx(37962));
+                AppendString(__sb, Strings.StringTable.sLAt8aaXx(38008));
+                AppendString(__sb, authenticationToken);
+                AppendString(__sb, Strings.StringTable.sLAt8aaXx(38054));
+                AppendString(__sb, guid);
+                AppendString(__sb, Strings.StringTable.sLAt8aaXx(38072));
+                return __sb.ToString();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void EnsureLoaded()
+            {
+                // Called first in the constructor, before any other step.
+                Diagnostics.InitGuard.Initialize();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static TStruct ReadStructStart(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadStructBegin();
+            }
+                        
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static TField ReadFieldStart(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadFieldBegin();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object ReadStringValue(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadString();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SkipField(object o, TType @as)
+            {
+                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, @as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void ReadFieldEnd5(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).ReadFieldEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void ReadStructEnd4(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).ReadStructEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteStructStart(object o, TStruct @as)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteStructBegin(@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteFieldStart(object o, TField @as)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldBegin(@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteStringValue(object o, object @as)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteString((string)@as);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteFieldEnd4(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteFieldStop7(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldStop();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void WriteStructEnd4(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).WriteStructEnd();
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object AppendString(object o, object @as)
+            {
+                // A null field appends nothing here as well.
+                return ((global::System.Text.StringBuilder)o).Append((string)@as);
+            }
+
+            /// <summary>
+            /// One flag per argument field. Write uses these together with the null check to decide
+            /// what goes on the wire.
+            /// </summary>
+            [System.Serializable]
+            public struct Isset {
+				public bool authenticationToken;
+				public bool guid;
+			}
+		}
+
+		[Serializable]
+		public partial class getResourceData_result : TBase
+        {
+            /// <summary>
+            /// Holds the raw attachment bytes returned by the call. It stays null until a field 0
+            /// of the expected type has been read.
+            /// </summary>
+            private byte[] success;
+			private global::Ever2One.Evernote.EDAM.Error.EDAMUserException userException;
+			private global::Ever2One.Evernote.EDAM.Error.EDAMSystemException systemException;
+			private global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException notFoundException;
+			
+			/// <summary>
+			/// Flags are false for a new instance and are set by Read or by the property setters.
+			/// Nothing shown here resets them.
+			/// </summary>
+			public Isset __isset;
+			public byte[] Success
+			{
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+				{
+					return success;
+				}
+				
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+				{
+					__isset.success = true;
+					this.success = value;
+				}
+			}
+
+			public global::Ever2One.Evernote.EDAM.Error.EDAMUserException UserException
+			{
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+				{
+					return userException;
+				}
+				
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+				{
+					__isset.userException = true;
+					this.userException = value;
+				}
+			}
+
+			public global::Ever2One.Evernote.EDAM.Error.EDAMSystemException SystemException
+			{
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+				{
+					return systemException;
+				}
+				
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+				{
+					__isset.systemException = true;
+					this.systemException = value;
+				}
+			}
+
+			public global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException NotFoundException
+			{
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+				{
+					return notFoundException;
+				}
+				
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+				{
+					__isset.notFoundException = true;
+					this.notFoundException = value;
+				}
+			}
+
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public getResourceData_result() {
+				GnhcwE8xnmIO9B9m1og();
+                L4kgWt8XscwMhZkseGE(this);
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public void Read (TProtocol iprot)
+			{
+				// The order is fixed: struct begin, a loop of field begin, value and field end,
+				// then struct end. Each step must match the matching write on the sending side.
+				TField field;
+				WietQ88fJ017rO30qLr(iprot);
+				while (true)
+				{
+					field = VdT5kK8G5p8pCiMwvtF(iprot);
+					if (field.Type == TType.Stop)
+					{
+						break;
+					}
+					switch (field.ID)
+					{
+						// Field 0 carries the call's return value, and fields 1 to 3 carry the
+						// declared exceptions. Read does not check that only one of them is
+						// present. If the same ID arrives twice, the later value replaces the
+						// earlier one.
+						case 0:
+							// The attachment bytes come under the String wire type, which Thrift
+							// also uses for binary values. Any other type for field 0 is skipped,
+							// so Success stays unread and its flag stays false.
+							if (field.Type == TType.String)
+							{
+								success = (byte[])nHKTCD8pqVuF68UZd0S(iprot);
+								__isset.success = true;
+							}
+							else
+							{
+								wg(iprot, field.Type);
+							}
+							break;
+						case 1:
+							if (field.Type == TType.Struct)
+							{
+								// A fresh exception object is made for each occurrence and fills
+								// itself from the same protocol stream. It must read exactly its
+								// own struct and stop there.
+								userException = new global::Ever2One.Evernote.EDAM.Error.EDAMUserException();
+								kTFCs68SodX6UwcR74V(userException, iprot);
+								__isset.userException = true;
+							}
+							else
+							{
+								wg(iprot, field.Type);
+							}
+							break;
+						case 2:
+							if (field.Type == TType.Struct)
+							{
+								systemException = new global::Ever2One.Evernote.EDAM.Error.EDAMSystemException();
+								AB4ad88ZtZLGJewpMPm(systemException, iprot);
+								__isset.systemException = true;
+							}
+							else
+							{
+								wg(iprot, field.Type);
+							}
+							break;
+						case 3:
+							if (field.Type == TType.Struct)
+							{
+								notFoundException = new global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException();
+								jTyrju8D64wav14LKIQ(notFoundException, iprot);
+								__isset.notFoundException = true;
+							}
+							else
+							{
+								wg(iprot, field.Type);
+							}
+							break;
+						default:
+							wg(iprot, field.Type);
+							break;
+					}
+					Y6WA538eCTNYf0HtMpV(iprot);
+				}
+				XFtxOW84s9Vflutg3Hy(iprot);
+			}
+		}
+	}
+}

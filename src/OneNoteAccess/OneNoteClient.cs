@@ -1,0 +1,172 @@
+using System;
+using System.Windows.Forms;
+using System.Web.Services;
+
+namespace OneNoteAccess
+{
+    partial class OneNoteClient : FileNaming.IFileNameBuilder
+	{
+        /// <summary>
+        /// Shared by every instance. The constructor creates it only when absent, but TryConnect
+        /// always replaces it.
+        /// </summary>
+        static object _oneNote;
+
+		public OneNoteClient()
+		{
+            Init(this);
+
+            if (_oneNote == null)
+                _oneNote = new Microsoft.Office.Interop.OneNote.ApplicationClass();
+		}
+
+        public static bool TryConnect()
+        {
+            try
+            {
+
+                _oneNote = new Microsoft.Office.Interop.OneNote.ApplicationClass();
+                // The default notebook folder is read only as a probe. Its value is discarded, and
+                // reaching return means OneNote answered.
+                string s;
+                ( (Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetSpecialLocation(Microsoft.Office.Interop.OneNote.SpecialLocation.slDefaultNotebookFolder, out s);
+                return true;
+            }
+            catch
+            {
+                // Clearing the field on failure lets the next constructor try to create the
+                // application again.
+                _oneNote = null;
+                return false;
+            }
+        }
+
+        public string FormatPath(Microsoft.Office.Interop.OneNote.SpecialLocation location)
+        {
+            string path;
+            try
+            {
+                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetSpecialLocation(location, out path);
+            }
+            catch (Exception ex)
+            {
+                throw new Ever2One.OneNote.OneNoteException(ex);
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// Unlike most calls here, failures surface as the raw interop exception, not
+        /// OneNoteException.
+        /// </summary>
+        public string ResolveName(string path, Microsoft.Office.Interop.OneNote.HierarchyScope scope)
+        {
+            string sections;
+            ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetHierarchy(path, scope, out sections);
+            return sections;
+        }
+
+        /// <summary>
+        /// Returns the page XML with basic page info in the 2010 schema.
+        /// </summary>
+        public string Normalize(string pageId)
+        {
+            string content;
+            try
+            {
+                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetPageContent(pageId, out content,
+                    Microsoft.Office.Interop.OneNote.PageInfo.piBasic, Microsoft.Office.Interop.OneNote.XMLSchema.xs2010);
+            }
+            catch (Exception ex)
+            {
+                throw new Ever2One.OneNote.OneNoteException(ex);
+            }
+            return content;
+        }
+
+        public string Combine(string pageId, string calleeId)
+        {
+            string content;
+            try
+            {
+                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetBinaryPageContent(pageId, calleeId, out content);
+            }
+            catch (Exception ex)
+            {
+                throw new Ever2One.OneNote.OneNoteException(ex);
+            }
+            return content;
+        }
+
+        public string Encode(string path, Microsoft.Office.Interop.OneNote.CreateFileType createOption)
+        {
+            string pathId;
+            try
+            {
+                ( (Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).OpenHierarchy(path, null, out pathId, createOption);
+            }
+            catch (Exception ex)
+            {
+                throw new Ever2One.OneNote.OneNoteException(ex);
+            }
+            return pathId;
+        }
+
+        public string Sanitize(string sectionId)  // section id
+        {
+            string idPage = null;
+            try
+            {
+                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).CreateNewPage(sectionId, out idPage,
+                    Microsoft.Office.Interop.OneNote.NewPageStyle.npsDefault);
+            }
+            catch (Exception ex)
+            {
+                throw new Ever2One.OneNote.OneNoteException(ex);
+            }
+            return idPage;
+        }
+
+        /// <summary>
+        /// A null modifyDate is passed on as DateTime.MinValue.
+        /// </summary>
+        public void Touch(string xmlDocument, DateTime? modifyDate = null)
+        {
+            UpdatePageContent(xmlDocument, modifyDate == null ? DateTime.MinValue : modifyDate.Value, Microsoft.Office.Interop.OneNote.XMLSchema.xs2010);
+        }
+
+        private void UpdatePageContent(string xmlDocument, DateTime modifyDate,
+            Microsoft.Office.Interop.OneNote.XMLSchema schema = Microsoft.Office.Interop.OneNote.XMLSchema.xs2010)
+        {
+            try
+            {
+                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).UpdatePageContent(xmlDocument, modifyDate, schema);
+            }
+            catch (Exception ex)
+            {
+                throw new Ever2One.OneNote.OneNoteException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Failures here are not wrapped in OneNoteException either.
+        /// </summary>
+        public void Delete(string objectId)
+        {
+            ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).DeleteHierarchy(objectId, DateTime.MinValue);
+        }
+
+        public void Rename(string sectionId, string pageId)
+        {
+            try
+            {
+                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).DeletePageContent(sectionId, pageId,
+                    DateTime.MinValue);
+            }
+            catch (Exception ex)
+            {
+                throw new Ever2One.OneNote.OneNoteException(ex);
+            }
+        }
+    }
+}

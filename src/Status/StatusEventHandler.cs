@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Web.Services;
+
+namespace Status
+{
+    [GeneratedCode("System.Web.Services", "4.0.30319.1")]
+    public delegate void StatusEventHandler(object sender, Proxy.ImageInfoResults.GetImageInfoCompletedEventArgs e);
+}

@@ -1,0 +1,6 @@
+namespace StatusPanels
+{
+    partial class StatusPanel
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System.Xml.Linq;
+using System.Collections.Generic;
+using Core;
+
+namespace XmlAttributeUpdates
+{
+	internal class ParentAttributeUpdater : XmlMarkerBase, OEkMfNiyPTi6KTBIsvL.IAttributeTransformer, sKBFF07bp0b7qan9f0.ElementBase
+	{
+		public void ProcessNodes(IEnumerable<XElement> sourceTNodes)
+		{
+			XElement elementClosestToBodyTag = FindMarkedElement(sourceTNodes);
+			// Without a marked element there is no parent to update, so the nodes are left as they
+			// are.
+			if (elementClosestToBodyTag == null) return;
+			XElement closestDirectChild = elementClosestToBodyTag.Parent;
+			closestDirectChild.SetAttributeValue("", "");
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using NotebookImport;
+
+namespace XmlRegrouping {
+    class RangeGrouper : OEkMfNiyPTi6KTBIsvL.DOBS4MibflEEQJAbMMo, ElementBase {
+        private string startMarker_;
+        private string endMarker_;
+        private int sameCount_;
+        /// <summary>
+        /// Depth counts the outer entry as 1, so two nested OE levels below it give sameCount_ 3.
+        /// </summary>
+        public RangeGrouper(XElement o) {
+            startMarker_ = Guid.NewGuid().ToString();
+            endMarker_ = Guid.NewGuid().ToString();
+            sameCount_ = 1;
+            XElement m = o;
+            while (m.Element("OE") != null) {
+                m = m.Element("OE");
+                sameCount_++;
+            }
+            m.Name = "TN";
+            m.AddFirst(startMarker_);
+            m.Add(endMarker_);
+            if (m == o) {
+                o.RemoveAttributes();
+                return;
+            }
+            m.RemoveAttributes();
+            // The innermost entry replaces the outer one, dropping the wrapping levels.
+            o.ReplaceWith(m);
+        }
+        public void ProcessNodes(IEnumerable<XElement> sourceTNodes) {
+            // SingleOrDefault throws if several text nodes contain the marker.
+            var startTNode = sourceTNodes.Where(o => o.Value.Contains(startMarker_)).SingleOrDefault();
+            if (startTNode == null) {
+                return;
+            }
+            var startOE = startTNode.Parent;
+            var endTNode = sourceTNodes.Where(o => o.Value.Contains(endMarker_)).SingleOrDefault();
+            if (endTNode == null) {
+                return;
+            }
+            var endOE = endTNode.Parent;
+            // When both markers sit in one OE, only that OE is removed.
+            if (startOE != endOE) {
+                var parentOE = startOE.Parent;
+                if (parentOE != endOE.Parent) {
+                    return;
+                }
+                XElement blockContainer = new XElement(NotebookXmlHelper.OneNamespace + "MathjaxBlock");
+                XElement p = new XElement(NotebookXmlHelper.OneNamespace + "OE");
+                blockContainer.Add(p);
+                if (sameCount_ > 1) {
+                    p.Add(new XAttribute("SameCount", sameCount_));
+                }
+                // Anchored after endOE before any removal, so the block keeps its place.
+                endOE.AddAfterSelf(blockContainer);
+                // ToArray snapshots the in-between siblings before they are detached.
+                var list = parentOE.Elements().Where(element => element.IsAfter(startOE) && element.IsBefore(endOE)).ToArray();
+                foreach (var element in list) {
+                    element.Remove();
+                    p.Add(element);
+                }
+                startOE.Remove();
+            }
+            endOE.Remove();
+        }
+    }
+}
