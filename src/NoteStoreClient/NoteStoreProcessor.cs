@@ -135,7 +135,7 @@ namespace NoteStoreClient
       /// null passes through the cast.
       /// </summary>
       [MethodImpl(MethodImplOptions.NoInlining)]
-      internal static object InvokeGetResourceByHash(object o, object authenticationToken, object noteGuid, object contentHash, bool withData, bool withRecognition, bool withAlternateData) { return ((INoteStore)o).getResourceByHash((string)authenticationToken, (string)noteGuid, (byte[])contentHash, withData, withRecognition, withAlternateData); }
+      internal static object InvokeGetResourceByHash(object o, object authenticationToken, object noteGuid, object contentHash, bool withData, bool withRecognition, bool withAlternateData) { return ((INoteStore)o).GetResourceByHash((string)authenticationToken, (string)noteGuid, (byte[])contentHash, withData, withRecognition, withAlternateData); }
 
       [MethodImpl(MethodImplOptions.NoInlining)]
       internal static void SetGetResourceByHashSuccess(object o, object value) { ((getResourceByHash_result)o).Success = (Ever2One.Evernote.EDAM.Type.Resource)value; }

@@ -276,7 +276,7 @@ namespace NotebookImport
 
         internal static void InitializeHost()
         {
-            Diagnostics.Startup.InitGuard.Initialize();
+            Diagnostics.InitGuard.Initialize();
         }
 
         internal static object GetApplicationObject()
