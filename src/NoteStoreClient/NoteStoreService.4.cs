@@ -227,7 +227,7 @@ namespace NoteStoreClient
       /// <summary>
       /// Thrift processors key this map by the method name of the incoming call.
       /// </summary>
-      protected Dictionary<string, ProcessFunction> ProcessMap;
+      protected Dictionary<string, ProcessFunction> ProcessMap = new Dictionary<string, ProcessFunction>();
     }
   }
 }
