@@ -187,7 +187,7 @@ namespace NoteImport
                 this.m_expiration = authResult.ExpirationDateTime;
                 // The note store endpoint comes from the authenticated user's shard ID, so it can
                 // only be built after sign-in.
-                var noteStoreClient = new THttpClient("https://" + authResult.User.ShardId);
+                var noteStoreClient = new THttpClient(NoteStoreUrlPrefix + authResult.User.ShardId);
                 var noteStoreProtocol = new TBinaryProtocol(noteStoreClient);
                 this.m_noteStore = new NoteStoreService.FieldAccessors(noteStoreProtocol);
                 this.m_notebooks = this.m_noteStore.ListNotebooks(this.m_authToken);
@@ -201,7 +201,7 @@ namespace NoteImport
                 this.m_view.EnablePage(WizardPage.Notebooks, true);
                 string defaultFolder = NotebookXmlHelper.GetApplication().FormatPath(SpecialLocationKind.DefaultNotebookFolder);
 
-                this.m_view.SetNotebooks(this.m_notebooks.Select(notebook => notebook.Name), NotebookXmlHelper.GetDefaultNotebookName(), defaultFolder);
+                this.m_view.SetNotebooks(this.m_notebooks.Select(notebook => notebook.Name), NotebookXmlHelper.GetUniqueNotebookName(), defaultFolder);
             }
             catch (ThreadAbortException)
             {
