@@ -45,7 +45,6 @@ namespace Ever2One.Evernote.EDAM.Error
     public EDAMSystemException()
     {
       CheckRuntime();
-      aPuCHAi4HpbbcQQXWE1U((object) this);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
