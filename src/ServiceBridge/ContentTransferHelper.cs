@@ -23,7 +23,6 @@ namespace ServiceBridge
             public ExceptionReport()
             {
                 EnsureInitialized();
-                RegisterReport(this);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -269,7 +268,6 @@ namespace ServiceBridge
         public ContentTransferHelper()
         {
             InitializeRuntime();
-            InitializeInstance(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
