@@ -4,6 +4,120 @@ namespace Evernote.Clients
   {
     public partial class ArgumentAccessors : UserStoreContracts.IUserStore
     {
+      private Thrift.Protocol.TProtocol iprot_;
+      private Thrift.Protocol.TProtocol oprot_;
+      private int seqid_;
+
+      public ArgumentAccessors(Thrift.Protocol.TProtocol prot)
+      {
+        iprot_ = prot;
+        oprot_ = prot;
+      }
+
+      public bool IsClientSupported(string clientName, short edamVersionMajor, short edamVersionMinor)
+      {
+        UserStoreContracts.checkVersion_args args = new UserStoreContracts.checkVersion_args();
+        SetClientName(args, clientName);
+        SetEdamVersionMajor(args, edamVersionMajor);
+        SetEdamVersionMinor(args, edamVersionMinor);
+        UserStoreContracts.checkVersion_result result = new UserStoreContracts.checkVersion_result();
+        string name = Strings.StringTable.GetString(67714);
+        Call(name, args, WriteCheckVersionArgs, result, ReadCheckVersionResult);
+        if (result.__isset.success)
+        {
+          return GetCheckVersionSuccess(result);
+        }
+        throw MissingResult(name);
+      }
+
+      public Ever2One.Evernote.EDAM.UserStore.AuthenticationResult Authenticate(string username, string password, string consumerKey, string consumerSecret)
+      {
+        UserStoreContracts.authenticate_args args = new UserStoreContracts.authenticate_args();
+        SetAuthUsername(args, username);
+        SetAuthPassword(args, password);
+        SetConsumerKey(args, consumerKey);
+        SetConsumerSecret(args, consumerSecret);
+        UserStoreContracts.authenticate_result result = new UserStoreContracts.authenticate_result();
+        string name = Strings.StringTable.GetString(67742);
+        Call(name, args, WriteAuthenticateArgs, result, ReadAuthenticateResult);
+        return (Ever2One.Evernote.EDAM.UserStore.AuthenticationResult)Success(name, GetAuthenticateSuccess(result), GetAuthenticateUserException(result), GetAuthenticateSystemException(result));
+      }
+
+      public Ever2One.Evernote.EDAM.UserStore.AuthenticationResult AuthenticateWithToken(string authenticationToken)
+      {
+        UserStoreContracts.refreshAuthentication_args args = new UserStoreContracts.refreshAuthentication_args();
+        SetAuthenticationToken(args, authenticationToken);
+        UserStoreContracts.refreshAuthentication_result result = new UserStoreContracts.refreshAuthentication_result();
+        string name = Strings.StringTable.GetString(67770);
+        Call(name, args, WriteRefreshAuthenticationArgs, result, ReadRefreshAuthenticationResult);
+        return (Ever2One.Evernote.EDAM.UserStore.AuthenticationResult)Success(name, GetRefreshAuthenticationSuccess(result), GetRefreshAuthenticationUserException(result), GetRefreshAuthenticationSystemException(result));
+      }
+
+      public Ever2One.Evernote.EDAM.Type.User GetUser(string authenticationToken)
+      {
+        UserStoreContracts.getUser_args args = new UserStoreContracts.getUser_args();
+        SetGetUserAuthenticationToken(args, authenticationToken);
+        UserStoreContracts.getUser_result result = new UserStoreContracts.getUser_result();
+        string name = Strings.StringTable.GetString(67816);
+        Call(name, args, WriteGetUserArgs, result, ReadGetUserResult);
+        return (Ever2One.Evernote.EDAM.Type.User)Success(name, GetGetUserSuccess(result), GetGetUserUserException(result), GetGetUserSystemException(result));
+      }
+
+      public Ever2One.Evernote.EDAM.UserStore.PublicUserInfo GetPublicUserInfo(string username)
+      {
+        UserStoreContracts.getPublicUserInfo_args args = new UserStoreContracts.getPublicUserInfo_args();
+        SetPublicUserInfoUsername(args, username);
+        UserStoreContracts.getPublicUserInfo_result result = new UserStoreContracts.getPublicUserInfo_result();
+        string name = Strings.StringTable.GetString(67834);
+        Call(name, args, WriteGetPublicUserInfoArgs, result, ReadGetPublicUserInfoResult);
+        return (Ever2One.Evernote.EDAM.UserStore.PublicUserInfo)Success(name, GetPublicUserInfoSuccess(result), GetPublicUserInfoNotFoundException(result), GetPublicUserInfoSystemException(result), GetPublicUserInfoUserException(result));
+      }
+
+      /// <summary>
+      /// Sends the call and reads the reply into result. A reply of type Exception throws the
+      /// TApplicationException it carries.
+      /// </summary>
+      private void Call(string name, object args, System.Action<object, object> writeArgs, object result, System.Action<object, object> readResult)
+      {
+        InvokeWriteMessageBegin(oprot_, new Thrift.Protocol.TMessage(name, Thrift.Protocol.TMessageType.Call, ++seqid_));
+        writeArgs(args, oprot_);
+        EndWriteMessage(oprot_);
+        FlushTransport(GetTransport(oprot_));
+        Thrift.Protocol.TMessage msg = ReadProtocolMessageBegin(iprot_);
+        if (msg.Type == Thrift.Protocol.TMessageType.Exception)
+        {
+          Thrift.TApplicationException x = (Thrift.TApplicationException)ReadApplicationException(iprot_);
+          EndReadMessage(iprot_);
+          throw x;
+        }
+        readResult(result, iprot_);
+        EndReadMessage(iprot_);
+      }
+
+      /// <summary>
+      /// Returns the result's success value, or throws the first declared exception it holds.
+      /// </summary>
+      private static object Success(string name, object success, params object[] exceptions)
+      {
+        if (success != null)
+        {
+          return success;
+        }
+        foreach (object exception in exceptions)
+        {
+          if (exception != null)
+          {
+            throw (System.Exception)exception;
+          }
+        }
+        throw MissingResult(name);
+      }
+
+      private static Thrift.TApplicationException MissingResult(string name)
+      {
+        return new Thrift.TApplicationException(Thrift.TApplicationException.ExceptionType.MissingResult, name + " failed: unknown result");
+      }
+
       /// <summary>
       /// Each helper takes its target as object and casts it to the one type it serves. A target of
       /// another type throws InvalidCastException, and a null target throws NullReferenceException.
