@@ -126,6 +126,12 @@ namespace XmlSerialization
     {
         private bool isEnabled;
 
+        public AttributeWriter(XElement element)
+        {
+            XAttribute isChecked = element.Attribute("checked");
+            isEnabled = isChecked != null && isChecked.Value == "true";
+        }
+
         public bool IsEnabled()
         {
             return isEnabled;

@@ -64,8 +64,6 @@ namespace NoteImport2
 		// Constructeur de la classe
 		public NoteConverter(Note note, NoteStoreClient.NoteStoreService.FieldAccessors noteStore, string authenticationToken)	
 		{
-			adr(this);
-			
 			this.note = note;
 			this.noteStore = noteStore;
 			this.authenticationToken = authenticationToken;
@@ -457,9 +455,9 @@ namespace NoteImport2
 			// Items that are none of these three types are skipped.
 			foreach(ElementBase item in this.elements)
 			{
-				if(item is NodeSetProcessor)
+				if(item is INodesPage)
 				{
-					(item as NodeSetProcessor).ProcessNodes(nodes);
+					(item as INodesPage).ProcessNodes(nodes);
 				}
 				else if(item is AttributeWriter)
 				{

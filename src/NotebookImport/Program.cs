@@ -8,7 +8,7 @@ namespace NotebookImport
     // know about the real type of the error that caused the exception
     internal static class NotebookXmlHelper
     {
-        public static readonly object OneNamespace;
+        public static readonly System.Xml.Linq.XNamespace OneNamespace;
         static object initError;
 
         static object application;
@@ -60,7 +60,7 @@ namespace NotebookImport
                 // Resolving the namespace connects to the application. The catch keeps the static
                 // constructor from failing. On failure OneNamespace stays null and the error waits
                 // for ThrowInitError.
-                OneNamespace = GetXNamespace( GetNamespaceName( GetApplicationObject()));
+                OneNamespace = (System.Xml.Linq.XNamespace) GetXNamespace( GetNamespaceName( GetApplicationObject()));
             }
             catch ( Exception ex )
             {

@@ -14,8 +14,6 @@ namespace OneNoteAccess
 
 		public OneNoteClient()
 		{
-            Init(this);
-
             if (_oneNote == null)
                 _oneNote = new Microsoft.Office.Interop.OneNote.ApplicationClass();
 		}
@@ -41,12 +39,12 @@ namespace OneNoteAccess
             }
         }
 
-        public string FormatPath(Microsoft.Office.Interop.OneNote.SpecialLocation location)
+        public string FormatPath(aGut9Waokl7bL00oYG.SpecialLocationKind location)
         {
             string path;
             try
             {
-                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetSpecialLocation(location, out path);
+                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetSpecialLocation((Microsoft.Office.Interop.OneNote.SpecialLocation)location, out path);
             }
             catch (Exception ex)
             {
@@ -59,10 +57,10 @@ namespace OneNoteAccess
         /// Unlike most calls here, failures surface as the raw interop exception, not
         /// OneNoteException.
         /// </summary>
-        public string ResolveName(string path, Microsoft.Office.Interop.OneNote.HierarchyScope scope)
+        public string ResolveName(string path, HuxmDullF4iGArsiCL.HierarchyScope scope)
         {
             string sections;
-            ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetHierarchy(path, scope, out sections);
+            ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetHierarchy(path, (Microsoft.Office.Interop.OneNote.HierarchyScope)scope, out sections);
             return sections;
         }
 
@@ -98,12 +96,12 @@ namespace OneNoteAccess
             return content;
         }
 
-        public string Encode(string path, Microsoft.Office.Interop.OneNote.CreateFileType createOption)
+        public string Encode(string path, lPgM6V8xG5UWqm6F9P.HierarchyFileType createOption)
         {
             string pathId;
             try
             {
-                ( (Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).OpenHierarchy(path, null, out pathId, createOption);
+                ( (Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).OpenHierarchy(path, null, out pathId, (Microsoft.Office.Interop.OneNote.CreateFileType)createOption);
             }
             catch (Exception ex)
             {

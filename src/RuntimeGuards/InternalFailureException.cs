@@ -6,11 +6,10 @@ namespace RuntimeGuards
   internal partial class InternalFailureException : Exception
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public InternalFailureException(string message)
+    public InternalFailureException(string message) : base(message)
     {
-      // Runs the shared initialization guard before the message is handed on.
+      // Runs the shared initialization guard.
       VerifyEnvironment();
-      x0Cmk2i48PU1xnw9pYsq((object) this, message);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -5,7 +5,7 @@ namespace StringCipher {
     using System.Text;
     using Cryptography.Rc2;
     using Ever2One.Properties;
-    using G5gqYviZj8Vm6VvcLEk;
+    using Exceptions;
     using g;
     using Messaging;
 
@@ -53,6 +53,10 @@ namespace StringCipher {
             if (IsDone(request))
                 Cache[(string)(hint ?? string.Empty)] = key;
             return key;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void SetPasswordHandler(MessageHandler handler) {
+            requestHandler = CombineHandlers(requestHandler, handler);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string Resolve(object cipher, int keyLength, object hint, object encrypted) {

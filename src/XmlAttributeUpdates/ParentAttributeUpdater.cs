@@ -4,8 +4,13 @@ using Core;
 
 namespace XmlAttributeUpdates
 {
-	internal class ParentAttributeUpdater : XmlMarkerBase, OEkMfNiyPTi6KTBIsvL.IAttributeTransformer, sKBFF07bp0b7qan9f0.ElementBase
+	internal class ParentAttributeUpdater : XmlMarkerBase, OEkMfNiyPTi6KTBIsvL.INodesPage, sKBFF07bp0b7qan9f0.ElementBase
 	{
+		public ParentAttributeUpdater(XElement element)
+		{
+			Mark(element);
+		}
+
 		public void ProcessNodes(IEnumerable<XElement> sourceTNodes)
 		{
 			XElement elementClosestToBodyTag = FindMarkedElement(sourceTNodes);

@@ -6,8 +6,13 @@ using Core;
 
 namespace XmlElementTools
 {
-	internal class ElementAttributeSetter : XmlMarkerBase, OEkMfNiyPTi6KTBIsvL.DOBS4MibflEEQJAbMMo, sKBFF07bp0b7qan9f0.ElementBase
+	internal class ElementAttributeSetter : XmlMarkerBase, OEkMfNiyPTi6KTBIsvL.INodesPage, sKBFF07bp0b7qan9f0.ElementBase
 	{
+		public ElementAttributeSetter(XElement element)
+		{
+			Mark(element);
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ProcessNodes(IEnumerable<XElement> sourceTNodes)
 		{

@@ -15,6 +15,11 @@ namespace XmlEmbedding {
         private object payload;
         private object kind;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public XmlPayloadInjector(XElement element) {
+            payload = Normalize(GetAttributeValue(GetAttribute(element, ToXName("hash"))));
+            kind = GetAttributeValue(GetAttribute(element, ToXName("type")));
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public byte[] GetMarker() {
             return (byte[])payload;
         }
@@ -88,6 +93,10 @@ namespace XmlEmbedding {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void LocateMarker(IEnumerable<XElement> sourceTNodes) {
             FindMarkedElement(sourceTNodes);
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void MarkMissing(IEnumerable<XElement> sourceTNodes) {
+            LocateMarker(sourceTNodes);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool StartsWithPrefix(object text, object prefix) {

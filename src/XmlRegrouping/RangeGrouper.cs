@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using NotebookImport;
+using sKBFF07bp0b7qan9f0;
 
 namespace XmlRegrouping {
-    class RangeGrouper : OEkMfNiyPTi6KTBIsvL.DOBS4MibflEEQJAbMMo, ElementBase {
+    class RangeGrouper : OEkMfNiyPTi6KTBIsvL.INodesPage, ElementBase {
         private string startMarker_;
         private string endMarker_;
         private int sameCount_;

@@ -297,10 +297,8 @@ namespace App.Configuration
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public RuntimeConfig()
 		{
-			// This runs the same InitGuard step as the static constructor, before
-			// FLtCnsiFNGPBHCnUcskC is given the new instance.
+			// This runs the same InitGuard step as the static constructor.
 			Initialize();
-			FLtCnsiFNGPBHCnUcskC(this);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -6,13 +6,12 @@ namespace Ever2One.Evernote.Parser
   [Serializable]
   public partial class ParsingException : Exception
   {
+    // The resource prefix is prepended with no separator. string.Concat treats a null message as
+    // empty, leaving only the prefix.
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public ParsingException(string message)
+    public ParsingException(string message) : base((string) ConcatMessage(GetParsingNote(), message))
     {
       CheckRuntime();
-      // The resource prefix is prepended with no separator. string.Concat treats a null message as
-      // empty, leaving only the prefix.
-      aoi((object) this, ConcatMessage(GetParsingNote(), message));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,0 +1,8 @@
+namespace HuxmDullF4iGArsiCL
+{
+	/// <summary>Cast to OneNote's HierarchyScope, so the values are OneNote's.</summary>
+	internal enum HierarchyScope
+	{
+		Notebooks = 2
+	}
+}

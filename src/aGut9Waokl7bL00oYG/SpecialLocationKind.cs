@@ -1,0 +1,8 @@
+namespace aGut9Waokl7bL00oYG
+{
+	/// <summary>Cast to OneNote's SpecialLocation, so the values are OneNote's.</summary>
+	internal enum SpecialLocationKind
+	{
+		DefaultNotebookFolder = 2
+	}
+}
