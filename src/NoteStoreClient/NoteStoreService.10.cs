@@ -17,6 +17,137 @@ namespace NoteStoreClient
   public partial class NoteStoreService {
     public partial class untagAll_result : TBase
     {
+      private EDAMUserException userException;
+      private EDAMSystemException systemException;
+      private EDAMNotFoundException notFoundException;
+
+      public Isset __isset;
+
+      public EDAMUserException UserException
+      {
+        get
+        {
+          return this.userException;
+        }
+        set
+        {
+          this.__isset.userException = true;
+          this.userException = value;
+        }
+      }
+
+      public EDAMSystemException SystemException
+      {
+        get
+        {
+          return this.systemException;
+        }
+        set
+        {
+          this.__isset.systemException = true;
+          this.systemException = value;
+        }
+      }
+
+      public EDAMNotFoundException NotFoundException
+      {
+        get
+        {
+          return this.notFoundException;
+        }
+        set
+        {
+          this.__isset.notFoundException = true;
+          this.notFoundException = value;
+        }
+      }
+
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public void Read (TProtocol iprot)
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop) {
+            break;
+          }
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.Struct) {
+                this.userException = new EDAMUserException();
+                this.userException.Read(iprot);
+                this.__isset.userException = true;
+              } else {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == TType.Struct) {
+                this.systemException = new EDAMSystemException();
+                this.systemException.Read(iprot);
+                this.__isset.systemException = true;
+              } else {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 3:
+              if (field.Type == TType.Struct) {
+                this.notFoundException = new EDAMNotFoundException();
+                this.notFoundException.Read(iprot);
+                this.__isset.notFoundException = true;
+              } else {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public void Write(TProtocol oprot)
+      {
+        TStruct struc = new TStruct("untagAll_result");
+        oprot.WriteStructBegin(struc);
+        TField field = new TField();
+        if (this.__isset.userException) {
+          if (this.userException != null) {
+            field.Name = "userException";
+            field.Type = TType.Struct;
+            field.ID = 1;
+            oprot.WriteFieldBegin(field);
+            this.userException.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        } else if (this.__isset.systemException) {
+          if (this.systemException != null) {
+            field.Name = "systemException";
+            field.Type = TType.Struct;
+            field.ID = 2;
+            oprot.WriteFieldBegin(field);
+            WriteSystemException(this.systemException, oprot);
+            oprot.WriteFieldEnd();
+          }
+        } else if (this.__isset.notFoundException) {
+          if (this.notFoundException != null) {
+            field.Name = "notFoundException";
+            field.Type = TType.Struct;
+            field.ID = 3;
+            oprot.WriteFieldBegin(field);
+            WriteNotFoundException(this.notFoundException, oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        WriteFieldStop8(oprot);
+        WriteStructEnd5(oprot);
+      }
 
       #region Isset struct
       /// <summary>
@@ -71,7 +202,6 @@ namespace NoteStoreClient
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       public expungeTag_args() {
         InitDefaults();
-        WYHHJI4d6RdYyHupGux(this);
       }
 
       private string guid;
@@ -285,8 +415,7 @@ namespace NoteStoreClient
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       public expungeTag_result() {
-        uvsejj41cFrqWEbP3nB();
-        rjmgpD4R5rWwShgo1jo(this);
+        Diagnostics.InitGuard.Initialize();
       }
 
       public int Success
@@ -406,6 +535,96 @@ namespace NoteStoreClient
           uRwd514SViabsxSaTph(iprot);
         }
         qg(iprot);
+      }
+
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public void Write(TProtocol oprot)
+      {
+        TStruct struc = new TStruct("expungeTag_result");
+        oprot.WriteStructBegin(struc);
+        TField field = new TField();
+        if (this.__isset.success) {
+          field.Name = "success";
+          field.Type = TType.I32;
+          field.ID = 0;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(this.success);
+          oprot.WriteFieldEnd();
+        } else if (this.__isset.userException) {
+          if (this.userException != null) {
+            field.Name = "userException";
+            field.Type = TType.Struct;
+            field.ID = 1;
+            oprot.WriteFieldBegin(field);
+            this.userException.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        } else if (this.__isset.systemException) {
+          if (this.systemException != null) {
+            field.Name = "systemException";
+            field.Type = TType.Struct;
+            field.ID = 2;
+            oprot.WriteFieldBegin(field);
+            this.systemException.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        } else if (this.__isset.notFoundException) {
+          if (this.notFoundException != null) {
+            field.Name = "notFoundException";
+            field.Type = TType.Struct;
+            field.ID = 3;
+            oprot.WriteFieldBegin(field);
+            this.notFoundException.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+
+      [Serializable]
+      public struct Isset {
+        public bool success;
+        public bool userException;
+        public bool systemException;
+        public bool notFoundException;
+      }
+
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static TStruct k4o2bM4QNTLLvy3pZoR(object o) {
+        return ((TProtocol)o).ReadStructBegin();
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static TField s5yZvW4xQbde6Xihsy1(object o) {
+        return ((TProtocol)o).ReadFieldBegin();
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static int e2flLK4XJOK7VpSrvr7(object o) {
+        return ((TProtocol)o).ReadI32();
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static void hDmCRw4faqHSPlU4Bwg(object o, TType @as) {
+        TProtocolUtil.Skip((TProtocol)o, @as);
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static void qf(object o, object @as) {
+        ((EDAMUserException)o).Read((TProtocol)@as);
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static void C7BxXn4pw3SjjEEqlFY(object o, object @as) {
+        ((EDAMSystemException)o).Read((TProtocol)@as);
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static void n0pL4s4vQ49TLrK53w5(object o, object @as) {
+        ((EDAMNotFoundException)o).Read((TProtocol)@as);
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static void uRwd514SViabsxSaTph(object o) {
+        ((TProtocol)o).ReadFieldEnd();
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      internal static void qg(object o) {
+        ((TProtocol)o).ReadStructEnd();
       }
     }
   }

@@ -19,6 +19,81 @@ namespace NoteStoreClient {
                 public bool guid;
             }
 
+            private string authenticationToken;
+            private string guid;
+
+            public Isset __isset;
+
+            public string AuthenticationToken
+            {
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                get
+                {
+                    return authenticationToken;
+                }
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                set
+                {
+                    __isset.authenticationToken = true;
+                    this.authenticationToken = value;
+                }
+            }
+
+            public string Guid
+            {
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                get
+                {
+                    return guid;
+                }
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                set
+                {
+                    __isset.guid = true;
+                    this.guid = value;
+                }
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public expungeSearch_args() {
+                TraceCall();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public void Read(TProtocol iprot) {
+                TField field;
+                ReadStructHeader(iprot);
+                while (true) {
+                    field = ReadFieldHeader(iprot);
+                    if (field.Type == TType.Stop) {
+                        break;
+                    }
+                    switch (field.ID) {
+                    case 1:
+                        if (field.Type == TType.String) {
+                            authenticationToken = (string)ReadStringValue(iprot);
+                            __isset.authenticationToken = true;
+                        } else {
+                            SkipValue(iprot, field.Type);
+                        }
+                        break;
+                    case 2:
+                        if (field.Type == TType.String) {
+                            guid = (string)ReadStringValue(iprot);
+                            __isset.guid = true;
+                        } else {
+                            SkipValue(iprot, field.Type);
+                        }
+                        break;
+                    default:
+                        SkipValue(iprot, field.Type);
+                        break;
+                    }
+                    ReadFieldEnd3(iprot);
+                }
+                ReadStructEnd2(iprot);
+            }
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void Write(TProtocol oprot) {
                 TStruct struc = new TStruct(Strings.StringTable.sLAt8aaXx(24692));
@@ -230,7 +305,6 @@ namespace NoteStoreClient {
             [MethodImpl(MethodImplOptions.NoInlining)]
             public expungeSearch_result() {
                 TraceConstructor();
-                KyTZLq6zDZUmqPNKWjE(this);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -407,6 +481,89 @@ namespace NoteStoreClient {
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal static void ReadUserException(object o, object a) {
                 ((Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Read((TProtocol)a);
+            }
+
+            [Serializable]
+            public struct Isset {
+                public bool success;
+                public bool userException;
+                public bool systemException;
+                public bool notFoundException;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void rXMGJxaAKgoeVl5NE5c(object o, object a) {
+                ((Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((TProtocol)a);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void qit787a9ZUdSGruYBT4(object o, object a) {
+                ((Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((TProtocol)a);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void SXW8H0ach8yk5XQKZc6(object o) {
+                ((TProtocol)o).ReadFieldEnd();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void QaSSAla56mAj0JrVrrx(object o) {
+                ((TProtocol)o).ReadStructEnd();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void yKwTTPajhFQd6VE0rjU(object o, TStruct struc) {
+                ((TProtocol)o).WriteStructBegin(struc);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void WPhVL8a3enTXWahFJ2D(object o, TField field) {
+                ((TProtocol)o).WriteFieldBegin(field);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void L4J281aUfdfGDRGj2UE(object o, int a) {
+                ((TProtocol)o).WriteI32(a);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void lfxRecaC5aQf9rejoDR(object o) {
+                ((TProtocol)o).WriteFieldEnd();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void c3iRvNagxVVSnBcncAW(object o, object a) {
+                ((Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Write((TProtocol)a);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void rp(object o, object a) {
+                ((Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Write((TProtocol)a);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void wo414aauuajy197LWnq(object o, object a) {
+                ((Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Write((TProtocol)a);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void IBgimAaE9hZZoy15J4Z(object o) {
+                ((TProtocol)o).WriteFieldStop();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void NO5RIMal7Fqn5bd4INU(object o) {
+                ((TProtocol)o).WriteStructEnd();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static object vueVn2a1r5NYb6dlrO9(object o, object a) {
+                return ((StringBuilder)o).Append((string)a);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static object a1UOETaR3THHig6TkPY(object o, int a) {
+                return ((StringBuilder)o).Append(a);
             }
         }
     }

@@ -21,6 +21,201 @@ namespace NoteStoreClient
 public partial class NoteStoreService {
   public partial class findNoteCounts_result : TBase
   {
+    private Ever2One.Evernote.EDAM.NoteStore.NoteCollectionCounts success;
+    private Ever2One.Evernote.EDAM.Error.EDAMUserException userException;
+    private Ever2One.Evernote.EDAM.Error.EDAMSystemException systemException;
+    private Ever2One.Evernote.EDAM.Error.EDAMNotFoundException notFoundException;
+    public Isset __isset;
+
+    public Ever2One.Evernote.EDAM.NoteStore.NoteCollectionCounts Success
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return success;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+        __isset.success = true;
+        success = value;
+      }
+    }
+
+    public Ever2One.Evernote.EDAM.Error.EDAMUserException UserException
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return userException;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+        __isset.userException = true;
+        userException = value;
+      }
+    }
+
+    public Ever2One.Evernote.EDAM.Error.EDAMSystemException SystemException
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return systemException;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+        __isset.systemException = true;
+        systemException = value;
+      }
+    }
+
+    public Ever2One.Evernote.EDAM.Error.EDAMNotFoundException NotFoundException
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return notFoundException;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+        __isset.notFoundException = true;
+        notFoundException = value;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Read(TProtocol iprot)
+    {
+      TField field;
+      ReadStructStart(iprot);
+      while (true)
+      {
+        field = ReadFieldHeader(iprot);
+        if (field.Type == TType.Stop)
+        {
+          break;
+        }
+        switch (field.ID)
+        {
+        case 0:
+          if (field.Type == TType.Struct)
+          {
+            success = new Ever2One.Evernote.EDAM.NoteStore.NoteCollectionCounts();
+            ReadCollectionCounts(success, iprot);
+            __isset.success = true;
+          }
+          else
+          {
+            SkipField(iprot, field.Type);
+          }
+          break;
+        case 1:
+          if (field.Type == TType.Struct)
+          {
+            userException = new Ever2One.Evernote.EDAM.Error.EDAMUserException();
+            ReadUserException(userException, iprot);
+            __isset.userException = true;
+          }
+          else
+          {
+            SkipField(iprot, field.Type);
+          }
+          break;
+        case 2:
+          if (field.Type == TType.Struct)
+          {
+            systemException = new Ever2One.Evernote.EDAM.Error.EDAMSystemException();
+            ReadSystemException(systemException, iprot);
+            __isset.systemException = true;
+          }
+          else
+          {
+            SkipField(iprot, field.Type);
+          }
+          break;
+        case 3:
+          if (field.Type == TType.Struct)
+          {
+            notFoundException = new Ever2One.Evernote.EDAM.Error.EDAMNotFoundException();
+            ReadNotFoundException(notFoundException, iprot);
+            __isset.notFoundException = true;
+          }
+          else
+          {
+            SkipField(iprot, field.Type);
+          }
+          break;
+        default:
+          SkipField(iprot, field.Type);
+          break;
+        }
+        ReadFieldFooter(iprot);
+      }
+      ReadStructFooter(iprot);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Write(TProtocol oprot)
+    {
+      TStruct struc = new TStruct("findNoteCounts_result");
+      WriteStructStart(oprot, struc);
+      TField field = new TField();
+      if (__isset.success)
+      {
+        if (success != null)
+        {
+          field.Name = "success";
+          field.Type = TType.Struct;
+          field.ID = 0;
+          WriteFieldStart(oprot, field);
+          WriteCollectionCounts(success, oprot);
+          WriteFieldFooter(oprot);
+        }
+      }
+      else if (__isset.userException)
+      {
+        if (userException != null)
+        {
+          field.Name = "userException";
+          field.Type = TType.Struct;
+          field.ID = 1;
+          WriteFieldStart(oprot, field);
+          WriteUserException(userException, oprot);
+          WriteFieldFooter(oprot);
+        }
+      }
+      else if (__isset.systemException)
+      {
+        if (systemException != null)
+        {
+          field.Name = "systemException";
+          field.Type = TType.Struct;
+          field.ID = 2;
+          WriteFieldStart(oprot, field);
+          oIJAWFT7mGF1UJowlax(systemException, oprot);
+          WriteFieldFooter(oprot);
+        }
+      }
+      else if (__isset.notFoundException)
+      {
+        if (notFoundException != null)
+        {
+          field.Name = "notFoundException";
+          field.Type = TType.Struct;
+          field.ID = 3;
+          WriteFieldStart(oprot, field);
+          WriteNotFoundException(notFoundException, oprot);
+          WriteFieldFooter(oprot);
+        }
+      }
+      WriteFieldStop5(oprot);
+      WriteStructClose(oprot);
+    }
+
     /// <summary>
     /// Null members print as a fixed placeholder instead of calling ToString on them, so a reply
     /// with only one member filled can still be printed.
@@ -459,6 +654,100 @@ public partial class NoteStoreService {
       // end.
       WriteFieldStop(oprot);
       WriteStructClose(oprot);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static TStruct ReadStructStart(object protocol)
+    {
+      return ((TProtocol)protocol).ReadStructBegin();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static TField ReadFieldHeader(object protocol)
+    {
+      return ((TProtocol)protocol).ReadFieldBegin();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object ReadStringValue(object protocol)
+    {
+      return ((TProtocol)protocol).ReadString();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool ReadBoolValue(object protocol)
+    {
+      return ((TProtocol)protocol).ReadBool();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SkipField(object protocol, TType type)
+    {
+      TProtocolUtil.Skip((TProtocol)protocol, type);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void ReadFieldFooter(object protocol)
+    {
+      ((TProtocol)protocol).ReadFieldEnd();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void ReadStructFooter(object protocol)
+    {
+      ((TProtocol)protocol).ReadStructEnd();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void WriteStructStart(object protocol, TStruct struc)
+    {
+      ((TProtocol)protocol).WriteStructBegin(struc);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void WriteFieldStart(object protocol, TField field)
+    {
+      ((TProtocol)protocol).WriteFieldBegin(field);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void WriteStringValue(object protocol, object value)
+    {
+      ((TProtocol)protocol).WriteString((string)value);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void WriteBoolValue(object protocol, bool value)
+    {
+      ((TProtocol)protocol).WriteBool(value);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void WriteFieldFooter(object protocol)
+    {
+      ((TProtocol)protocol).WriteFieldEnd();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void WriteFieldStop(object protocol)
+    {
+      ((TProtocol)protocol).WriteFieldStop();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void WriteStructClose(object protocol)
+    {
+      ((TProtocol)protocol).WriteStructEnd();
+    }
+
+    [Serializable]
+    public struct Isset {
+      public bool authenticationToken;
+      public bool guid;
+      public bool withContent;
+      public bool withResourcesData;
+      public bool withResourcesRecognition;
+      public bool withResourcesAlternateData;
     }
   }
 }

@@ -11,6 +11,203 @@ namespace NoteStoreClient
 	{
 		public partial class updateResource_result : TBase
         {
+            private int success;
+            private global::Ever2One.Evernote.EDAM.Error.EDAMUserException userException;
+            private global::Ever2One.Evernote.EDAM.Error.EDAMSystemException systemException;
+            private global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException notFoundException;
+            public Isset __isset;
+
+            public int Success
+            {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+                {
+                    return success;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+                {
+                    __isset.success = true;
+                    this.success = value;
+                }
+            }
+
+            public global::Ever2One.Evernote.EDAM.Error.EDAMUserException UserException
+            {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+                {
+                    return userException;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+                {
+                    __isset.userException = true;
+                    this.userException = value;
+                }
+            }
+
+            public global::Ever2One.Evernote.EDAM.Error.EDAMSystemException SystemException
+            {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+                {
+                    return systemException;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+                {
+                    __isset.systemException = true;
+                    this.systemException = value;
+                }
+            }
+
+            public global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException NotFoundException
+            {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get
+                {
+                    return notFoundException;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set
+                {
+                    __isset.notFoundException = true;
+                    this.notFoundException = value;
+                }
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public updateResource_result()
+            {
+                EnsureLoaded();
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Read (TProtocol iprot)
+            {
+                TField field;
+                ReadStructStart(iprot);
+                while (true)
+                {
+                    field = ReadFieldStart(iprot);
+                    if (field.Type == TType.Stop)
+                    {
+                        break;
+                    }
+                    switch (field.ID)
+                    {
+                        case 0:
+                            if (field.Type == TType.I32)
+                            {
+                                success = ReadI32Value(iprot);
+                                __isset.success = true;
+                            }
+                            else
+                            {
+                                SkipField(iprot, field.Type);
+                            }
+                            break;
+                        case 1:
+                            if (field.Type == TType.Struct)
+                            {
+                                userException = new global::Ever2One.Evernote.EDAM.Error.EDAMUserException();
+                                ReadUserException(userException, iprot);
+                                __isset.userException = true;
+                            }
+                            else
+                            {
+                                SkipField(iprot, field.Type);
+                            }
+                            break;
+                        case 2:
+                            if (field.Type == TType.Struct)
+                            {
+                                systemException = new global::Ever2One.Evernote.EDAM.Error.EDAMSystemException();
+                                ReadSystemException(systemException, iprot);
+                                __isset.systemException = true;
+                            }
+                            else
+                            {
+                                SkipField(iprot, field.Type);
+                            }
+                            break;
+                        case 3:
+                            if (field.Type == TType.Struct)
+                            {
+                                notFoundException = new global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException();
+                                ReadNotFoundException(notFoundException, iprot);
+                                __isset.notFoundException = true;
+                            }
+                            else
+                            {
+                                SkipField(iprot, field.Type);
+                            }
+                            break;
+                        default:
+                            SkipField(iprot, field.Type);
+                            break;
+                    }
+                    ReadFieldEnd6(iprot);
+                }
+                ReadStructEnd5(iprot);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Write (TProtocol oprot)
+            {
+                TStruct struc = new TStruct("updateResource_result");
+                WriteStructStart(oprot, struc);
+                TField field = default(TField);
+                if (__isset.success)
+                {
+                    field.Name = "success";
+                    field.Type = TType.I32;
+                    field.ID = 0;
+                    WriteFieldStart(oprot, field);
+                    WriteI32Value(oprot, success);
+                    WriteFieldEnd5(oprot);
+                }
+                else if (__isset.userException)
+                {
+                    if (userException != null)
+                    {
+                        field.Name = "userException";
+                        field.Type = TType.Struct;
+                        field.ID = 1;
+                        WriteFieldStart(oprot, field);
+                        WriteUserException(userException, oprot);
+                        WriteFieldEnd5(oprot);
+                    }
+                }
+                else if (__isset.systemException)
+                {
+                    if (systemException != null)
+                    {
+                        field.Name = "systemException";
+                        field.Type = TType.Struct;
+                        field.ID = 2;
+                        WriteFieldStart(oprot, field);
+                        WriteSystemException(systemException, oprot);
+                        WriteFieldEnd5(oprot);
+                    }
+                }
+                else if (__isset.notFoundException)
+                {
+                    if (notFoundException != null)
+                    {
+                        field.Name = "notFoundException";
+                        field.Type = TType.Struct;
+                        field.ID = 3;
+                        WriteFieldStart(oprot, field);
+                        WriteNotFoundException(notFoundException, oprot);
+                        WriteFieldEnd5(oprot);
+                    }
+                }
+                WriteFieldStop9(oprot);
+                WriteStructEnd6(oprot);
+            }
+
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static void EnsureLoaded()
             {
@@ -208,7 +405,6 @@ namespace NoteStoreClient
                 // The init guard runs before anything else in the constructor, on every new
                 // instance.
                 EnsureLoaded();
-                nC59A48WGHldZ2pJRQb(this);
 			}
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -502,8 +698,7 @@ namespace NoteStoreClient
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public getResourceData_result() {
-				GnhcwE8xnmIO9B9m1og();
-                L4kgWt8XscwMhZkseGE(this);
+				Diagnostics.InitGuard.Initialize();
 			}
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -587,6 +782,126 @@ namespace NoteStoreClient
 				}
 				XFtxOW84s9Vflutg3Hy(iprot);
 			}
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Write (TProtocol oprot)
+            {
+                TStruct struc = new TStruct("getResourceData_result");
+                oprot.WriteStructBegin(struc);
+                TField field = default(TField);
+                if (__isset.success)
+                {
+                    if (success != null)
+                    {
+                        field.Name = "success";
+                        field.Type = TType.String;
+                        field.ID = 0;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteBinary(success);
+                        oprot.WriteFieldEnd();
+                    }
+                }
+                else if (__isset.userException)
+                {
+                    if (userException != null)
+                    {
+                        field.Name = "userException";
+                        field.Type = TType.Struct;
+                        field.ID = 1;
+                        oprot.WriteFieldBegin(field);
+                        userException.Write(oprot);
+                        oprot.WriteFieldEnd();
+                    }
+                }
+                else if (__isset.systemException)
+                {
+                    if (systemException != null)
+                    {
+                        field.Name = "systemException";
+                        field.Type = TType.Struct;
+                        field.ID = 2;
+                        oprot.WriteFieldBegin(field);
+                        systemException.Write(oprot);
+                        oprot.WriteFieldEnd();
+                    }
+                }
+                else if (__isset.notFoundException)
+                {
+                    if (notFoundException != null)
+                    {
+                        field.Name = "notFoundException";
+                        field.Type = TType.Struct;
+                        field.ID = 3;
+                        oprot.WriteFieldBegin(field);
+                        notFoundException.Write(oprot);
+                        oprot.WriteFieldEnd();
+                    }
+                }
+                oprot.WriteFieldStop();
+                oprot.WriteStructEnd();
+            }
+
+            [Serializable]
+            public struct Isset {
+                public bool success;
+                public bool userException;
+                public bool systemException;
+                public bool notFoundException;
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static TStruct WietQ88fJ017rO30qLr(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadStructBegin();
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static TField VdT5kK8G5p8pCiMwvtF(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadFieldBegin();
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object nHKTCD8pqVuF68UZd0S(object o)
+            {
+                return ((global::Thrift.Protocol.TProtocol)o).ReadBinary();
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void wg(object o, TType @as)
+            {
+                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, @as);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void kTFCs68SodX6UwcR74V(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void AB4ad88ZtZLGJewpMPm(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void jTyrju8D64wav14LKIQ(object o, object @as)
+            {
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void Y6WA538eCTNYf0HtMpV(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).ReadFieldEnd();
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void XFtxOW84s9Vflutg3Hy(object o)
+            {
+                ((global::Thrift.Protocol.TProtocol)o).ReadStructEnd();
+            }
 		}
 	}
 }

@@ -13,6 +13,175 @@ namespace NoteStoreClient
 	{
 		public partial class getAds_result : TBase
 		{
+			private List<Ad> success;
+
+			private EDAMUserException userException;
+
+			private EDAMSystemException systemException;
+
+			public Isset __isset;
+
+			public List<Ad> Success
+			{
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				get
+				{
+					return success;
+				}
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				set
+				{
+					__isset.success = true;
+					success = value;
+				}
+			}
+
+			public EDAMUserException UserException
+			{
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				get
+				{
+					return userException;
+				}
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				set
+				{
+					__isset.userException = true;
+					userException = value;
+				}
+			}
+
+			public EDAMSystemException SystemException
+			{
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				get
+				{
+					return systemException;
+				}
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				set
+				{
+					__isset.systemException = true;
+					systemException = value;
+				}
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public void Read(TProtocol iprot)
+			{
+				ReadStructBeginFrom(iprot);
+				while (true)
+				{
+					TField field = ReadFieldBeginFrom(iprot);
+					if (field.Type == TType.Stop)
+					{
+						break;
+					}
+					switch (field.ID)
+					{
+					case 0:
+						if (field.Type == TType.List)
+						{
+							success = new List<Ad>();
+							TList list = ReadListBeginFrom(iprot);
+							for (int i = 0; i < list.Count; i++)
+							{
+								Ad ad = new Ad();
+								ReadAd(ad, iprot);
+								success.Add(ad);
+							}
+							ReadListEndFrom(iprot);
+							__isset.success = true;
+						}
+						else
+						{
+							SkipField(iprot, field.Type);
+						}
+						break;
+					case 1:
+						if (field.Type == TType.Struct)
+						{
+							userException = new EDAMUserException();
+							ReadUserException(userException, iprot);
+							__isset.userException = true;
+						}
+						else
+						{
+							SkipField(iprot, field.Type);
+						}
+						break;
+					case 2:
+						if (field.Type == TType.Struct)
+						{
+							systemException = new EDAMSystemException();
+							ReadSystemException(systemException, iprot);
+							__isset.systemException = true;
+						}
+						else
+						{
+							SkipField(iprot, field.Type);
+						}
+						break;
+					default:
+						SkipField(iprot, field.Type);
+						break;
+					}
+					ReadFieldEndFrom(iprot);
+				}
+				ReadStructEndFrom(iprot);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public void Write(TProtocol oprot)
+			{
+				TStruct o = new TStruct("getAds_result");
+				WriteStructBeginTo(oprot, o);
+				TField @as = default(TField);
+				if (__isset.success)
+				{
+					if (success != null)
+					{
+						@as.Name = "success";
+						@as.Type = TType.List;
+						@as.ID = 0;
+						WriteFieldBeginTo(oprot, @as);
+						WriteListBeginTo(oprot, new TList(TType.Struct, GetAdCount(success)));
+						foreach (Ad ad in success)
+						{
+							WriteAd(ad, oprot);
+						}
+						WriteListEndTo(oprot);
+						WriteFieldEndTo(oprot);
+					}
+				}
+				else if (__isset.userException)
+				{
+					if (userException != null)
+					{
+						@as.Name = "userException";
+						@as.Type = TType.Struct;
+						@as.ID = 1;
+						WriteFieldBeginTo(oprot, @as);
+						WriteUserException(userException, oprot);
+						WriteFieldEndTo(oprot);
+					}
+				}
+				else if (__isset.systemException)
+				{
+					if (systemException != null)
+					{
+						@as.Name = "systemException";
+						@as.Type = TType.Struct;
+						@as.ID = 2;
+						WriteFieldBeginTo(oprot, @as);
+						WriteSystemException(systemException, oprot);
+						WriteFieldEndTo(oprot);
+					}
+				}
+				WriteFieldStopTo(oprot);
+				WriteStructEndTo(oprot);
+			}
+
 			/// <summary>
 			/// These helpers cast their object arguments to the expected type. Passing anything
 			/// else throws InvalidCastException, and a null protocol throws NullReferenceException.
@@ -243,8 +412,7 @@ namespace NoteStoreClient
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public getRandomAd_result()
 			{
-				au9WNQNaQ46nleTIkEM();
-				yt1kYsNTT0cmPMYtGyi(this);
+				Diagnostics.InitGuard.Initialize();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -313,6 +481,110 @@ namespace NoteStoreClient
 				}
 				GG4paINrYhsOoxiqpZr(iprot);
 			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public void Write(TProtocol oprot)
+			{
+				TStruct o = new TStruct("getRandomAd_result");
+				oprot.WriteStructBegin(o);
+				TField @as = default(TField);
+				if (__isset.success)
+				{
+					if (success != null)
+					{
+						@as.Name = "success";
+						@as.Type = TType.Struct;
+						@as.ID = 0;
+						oprot.WriteFieldBegin(@as);
+						success.Write(oprot);
+						oprot.WriteFieldEnd();
+					}
+				}
+				else if (__isset.userException)
+				{
+					if (userException != null)
+					{
+						@as.Name = "userException";
+						@as.Type = TType.Struct;
+						@as.ID = 1;
+						oprot.WriteFieldBegin(@as);
+						userException.Write(oprot);
+						oprot.WriteFieldEnd();
+					}
+				}
+				else if (__isset.systemException)
+				{
+					if (systemException != null)
+					{
+						@as.Name = "systemException";
+						@as.Type = TType.Struct;
+						@as.ID = 2;
+						oprot.WriteFieldBegin(@as);
+						systemException.Write(oprot);
+						oprot.WriteFieldEnd();
+					}
+				}
+				oprot.WriteFieldStop();
+				oprot.WriteStructEnd();
+			}
+
+			[Serializable]
+			public struct Isset
+			{
+				public bool success;
+
+				public bool userException;
+
+				public bool systemException;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static TStruct ylJZVxNIC3AHwsaPdxE(object o)
+			{
+				return ((TProtocol)o).ReadStructBegin();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static TField faFdXjNmaRut2aMoxcf(object o)
+			{
+				return ((TProtocol)o).ReadFieldBegin();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void xy(object o, object @as)
+			{
+				((Ad)o).Read((TProtocol)@as);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void xz(object o, TType @as)
+			{
+				TProtocolUtil.Skip((TProtocol)o, @as);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void prVgKRNyi40WfZJDFCb(object o, object @as)
+			{
+				((EDAMUserException)o).Read((TProtocol)@as);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void TFRJ1YNOCsPVkux9yOg(object o, object @as)
+			{
+				((EDAMSystemException)o).Read((TProtocol)@as);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void Ny1utkN0kMf7gZTGUiy(object o)
+			{
+				((TProtocol)o).ReadFieldEnd();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void GG4paINrYhsOoxiqpZr(object o)
+			{
+				((TProtocol)o).ReadStructEnd();
+			}
 		}
 
 		[Serializable]
@@ -370,7 +642,6 @@ namespace NoteStoreClient
 			public getRandomAd_args()
 			{
 				InitializeSerializer();
-				D21rlHNuoXeai2rTL5e(this);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]

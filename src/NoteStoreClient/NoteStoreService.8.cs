@@ -12,6 +12,165 @@ namespace NoteStoreClient
 	public partial class NoteStoreService {
 	  public partial class createTag_result : TBase
 	  {
+		private Tag success;
+		private Ever2One.Evernote.EDAM.Error.EDAMUserException userException;
+		private Ever2One.Evernote.EDAM.Error.EDAMSystemException systemException;
+		private Ever2One.Evernote.EDAM.Error.EDAMNotFoundException notFoundException;
+		public Isset __isset;
+
+		public Tag Success
+		{
+		  get
+		  {
+			return success;
+		  }
+		  set
+		  {
+			__isset.success = true;
+			this.success = value;
+		  }
+		}
+
+		public Ever2One.Evernote.EDAM.Error.EDAMUserException UserException
+		{
+		  get
+		  {
+			return userException;
+		  }
+		  set
+		  {
+			__isset.userException = true;
+			this.userException = value;
+		  }
+		}
+
+		public Ever2One.Evernote.EDAM.Error.EDAMSystemException SystemException
+		{
+		  get
+		  {
+			return systemException;
+		  }
+		  set
+		  {
+			__isset.systemException = true;
+			this.systemException = value;
+		  }
+		}
+
+		public Ever2One.Evernote.EDAM.Error.EDAMNotFoundException NotFoundException
+		{
+		  get
+		  {
+			return notFoundException;
+		  }
+		  set
+		  {
+			__isset.notFoundException = true;
+			this.notFoundException = value;
+		  }
+		}
+
+		public createTag_result() {
+		}
+
+		public void Read (TProtocol iprot)
+		{
+		  TField field;
+		  iprot.ReadStructBegin();
+		  while (true)
+		  {
+			field = iprot.ReadFieldBegin();
+			if (field.Type == TType.Stop) {
+			  break;
+			}
+			switch (field.ID)
+			{
+			  case 0:
+				if (field.Type == TType.Struct) {
+				  Success = new Tag();
+				  Success.Read(iprot);
+				} else {
+				  TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			  case 1:
+				if (field.Type == TType.Struct) {
+				  UserException = new Ever2One.Evernote.EDAM.Error.EDAMUserException();
+				  UserException.Read(iprot);
+				} else {
+				  TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			  case 2:
+				if (field.Type == TType.Struct) {
+				  SystemException = new Ever2One.Evernote.EDAM.Error.EDAMSystemException();
+				  SystemException.Read(iprot);
+				} else {
+				  TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			  case 3:
+				if (field.Type == TType.Struct) {
+				  NotFoundException = new Ever2One.Evernote.EDAM.Error.EDAMNotFoundException();
+				  NotFoundException.Read(iprot);
+				} else {
+				  TProtocolUtil.Skip(iprot, field.Type);
+				}
+				break;
+			  default:
+				TProtocolUtil.Skip(iprot, field.Type);
+				break;
+			}
+			iprot.ReadFieldEnd();
+		  }
+		  iprot.ReadStructEnd();
+		}
+
+		public void Write(TProtocol oprot) {
+		  TStruct struc = new TStruct("createTag_result");
+		  oprot.WriteStructBegin(struc);
+		  TField field = new TField();
+		  if (this.__isset.success) {
+			if (success != null) {
+			  field.Name = "success";
+			  field.Type = TType.Struct;
+			  field.ID = 0;
+			  oprot.WriteFieldBegin(field);
+			  success.Write(oprot);
+			  oprot.WriteFieldEnd();
+			}
+		  } else if (this.__isset.userException) {
+			if (userException != null) {
+			  field.Name = "userException";
+			  field.Type = TType.Struct;
+			  field.ID = 1;
+			  oprot.WriteFieldBegin(field);
+			  userException.Write(oprot);
+			  oprot.WriteFieldEnd();
+			}
+		  } else if (this.__isset.systemException) {
+			if (systemException != null) {
+			  field.Name = "systemException";
+			  field.Type = TType.Struct;
+			  field.ID = 2;
+			  oprot.WriteFieldBegin(field);
+			  systemException.Write(oprot);
+			  oprot.WriteFieldEnd();
+			}
+		  } else if (this.__isset.notFoundException) {
+			if (notFoundException != null) {
+			  field.Name = "notFoundException";
+			  field.Type = TType.Struct;
+			  field.ID = 3;
+			  oprot.WriteFieldBegin(field);
+			  notFoundException.Write(oprot);
+			  oprot.WriteFieldEnd();
+			}
+		  }
+		  oprot.WriteFieldStop();
+		  oprot.WriteStructEnd();
+		}
+
 		public override string ToString()
 		{
 		  StringBuilder __sb = new StringBuilder("createTag_result(");

@@ -286,6 +286,42 @@ namespace NoteStoreClient
                 }
                 iprot.ReadStructEnd();
             }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                Thrift.Protocol.TStruct struct2 = new Thrift.Protocol.TStruct("untagAll_args");
+                oprot.WriteStructBegin(struct2);
+                Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+                if (this.authenticationToken != null && this.__isset.authenticationToken)
+                {
+                    field.Name = "authenticationToken";
+                    field.Type = Thrift.Protocol.TType.String;
+                    field.ID = 1;
+                    oprot.WriteFieldBegin(field);
+                    oprot.WriteString(this.authenticationToken);
+                    oprot.WriteFieldEnd();
+                }
+                if (this.guid != null && this.__isset.guid)
+                {
+                    field.Name = "guid";
+                    field.Type = Thrift.Protocol.TType.String;
+                    field.ID = 2;
+                    oprot.WriteFieldBegin(field);
+                    oprot.WriteString(this.guid);
+                    oprot.WriteFieldEnd();
+                }
+                oprot.WriteFieldStop();
+                oprot.WriteStructEnd();
+            }
+
+            [Serializable]
+            public struct Isset
+            {
+                public bool authenticationToken;
+
+                public bool guid;
+            }
         }
     }
 }

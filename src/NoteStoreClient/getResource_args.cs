@@ -10,6 +10,98 @@ namespace NoteStoreClient
 	{
 		public partial class getResource_args : TBase
 		{
+			private string authenticationToken;
+
+			private string guid;
+
+			private bool withData;
+
+			private bool withRecognition;
+
+			private bool withAttributes;
+
+			private bool withAlternateData;
+
+			public Isset __isset;
+
+			public string AuthenticationToken
+			{
+				get
+				{
+					return authenticationToken;
+				}
+				set
+				{
+					__isset.authenticationToken = true;
+					authenticationToken = value;
+				}
+			}
+
+			public string Guid
+			{
+				get
+				{
+					return guid;
+				}
+				set
+				{
+					__isset.guid = true;
+					guid = value;
+				}
+			}
+
+			public bool WithData
+			{
+				get
+				{
+					return withData;
+				}
+				set
+				{
+					__isset.withData = true;
+					withData = value;
+				}
+			}
+
+			public bool WithRecognition
+			{
+				get
+				{
+					return withRecognition;
+				}
+				set
+				{
+					__isset.withRecognition = true;
+					withRecognition = value;
+				}
+			}
+
+			public bool WithAttributes
+			{
+				get
+				{
+					return withAttributes;
+				}
+				set
+				{
+					__isset.withAttributes = true;
+					withAttributes = value;
+				}
+			}
+
+			public bool WithAlternateData
+			{
+				get
+				{
+					return withAlternateData;
+				}
+				set
+				{
+					__isset.withAlternateData = true;
+					withAlternateData = value;
+				}
+			}
+
 			public void Read(TProtocol iprot)
 			{
 				TField field;
@@ -284,6 +376,145 @@ namespace NoteStoreClient
 
 			public getResource_result()
 			{
+			}
+
+			public void Read(TProtocol iprot)
+			{
+				TField field;
+				iprot.ReadStructBegin();
+				while (true)
+				{
+					field = iprot.ReadFieldBegin();
+					if (field.Type == TType.Stop)
+					{
+						break;
+					}
+					switch (field.ID)
+					{
+					case 0:
+						if (field.Type == TType.Struct)
+						{
+							success = new Resource();
+							success.Read(iprot);
+							__isset.success = true;
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 1:
+						if (field.Type == TType.Struct)
+						{
+							userException = new EDAMUserException();
+							userException.Read(iprot);
+							__isset.userException = true;
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 2:
+						if (field.Type == TType.Struct)
+						{
+							systemException = new EDAMSystemException();
+							systemException.Read(iprot);
+							__isset.systemException = true;
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					case 3:
+						if (field.Type == TType.Struct)
+						{
+							notFoundException = new EDAMNotFoundException();
+							notFoundException.Read(iprot);
+							__isset.notFoundException = true;
+						}
+						else
+						{
+							TProtocolUtil.Skip(iprot, field.Type);
+						}
+						break;
+					default:
+						TProtocolUtil.Skip(iprot, field.Type);
+						break;
+					}
+					iprot.ReadFieldEnd();
+				}
+				iprot.ReadStructEnd();
+			}
+
+			public void Write(TProtocol oprot)
+			{
+				TStruct struc = new TStruct("getResource_result");
+				oprot.WriteStructBegin(struc);
+				TField field = default(TField);
+				if (__isset.success)
+				{
+					if (success != null)
+					{
+						field.Name = "success";
+						field.Type = TType.Struct;
+						field.ID = 0;
+						oprot.WriteFieldBegin(field);
+						success.Write(oprot);
+						oprot.WriteFieldEnd();
+					}
+				}
+				else if (__isset.userException)
+				{
+					if (userException != null)
+					{
+						field.Name = "userException";
+						field.Type = TType.Struct;
+						field.ID = 1;
+						oprot.WriteFieldBegin(field);
+						userException.Write(oprot);
+						oprot.WriteFieldEnd();
+					}
+				}
+				else if (__isset.systemException)
+				{
+					if (systemException != null)
+					{
+						field.Name = "systemException";
+						field.Type = TType.Struct;
+						field.ID = 2;
+						oprot.WriteFieldBegin(field);
+						systemException.Write(oprot);
+						oprot.WriteFieldEnd();
+					}
+				}
+				else if (__isset.notFoundException)
+				{
+					if (notFoundException != null)
+					{
+						field.Name = "notFoundException";
+						field.Type = TType.Struct;
+						field.ID = 3;
+						oprot.WriteFieldBegin(field);
+						notFoundException.Write(oprot);
+						oprot.WriteFieldEnd();
+					}
+				}
+				oprot.WriteFieldStop();
+				oprot.WriteStructEnd();
+			}
+
+			[Serializable]
+			public struct Isset
+			{
+				public bool success;
+
+				public bool userException;
+
+				public bool systemException;
+
+				public bool notFoundException;
 			}
 		}
 	}
