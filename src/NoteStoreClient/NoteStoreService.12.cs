@@ -13,7 +13,6 @@ using Microsoft.Office.Interop.OneNote;
 using System.Xml.Schema;
 using Microsoft.Win32;
 using Ever2One;
-using Microsoft.ExceptionMessageBox;
 
 
 namespace NoteStoreClient

@@ -704,7 +704,7 @@ namespace NoteStoreClient
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void Write(TProtocol oprot)
 			{
-				if (Strings.StringTable.HJIix0jGm(1216))
+				if (!Strings.StringTable.HJIix0jGm(1216))
 				{
 					return;
 				}
