@@ -197,7 +197,6 @@ namespace NotebookViews
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NotebooksPage()
         {
-            InitializeInstance(this);
             InitializeComponent();
         }
 

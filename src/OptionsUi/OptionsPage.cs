@@ -11,7 +11,6 @@ namespace OptionsUi {
 
         public OptionsPage() {
             Diagnostics.InitGuard.Initialize();
-            vBtZcZiEigHqhFv0Wnec(this);
             InitializeComponent();
         }
 

@@ -9,7 +9,6 @@ namespace StatusPanels
     {
         public StatusPanel()
         {
-            PrepareControl(this);
             InitializeComponent();
         }
 
