@@ -306,10 +306,10 @@ namespace NoteStoreClient
 
       public void ProcessCall42(int seqid, TProtocol iprot, TProtocol oprot)
       {
-        GetResourceByHash_args args = new GetResourceByHash_args();
+        getResourceByHash_args args = new getResourceByHash_args();
         ReadGetResourceByHashArgs(args, iprot);
         iprot.ReadMessageEnd();
-        GetResourceByHash_result result = new GetResourceByHash_result();
+        getResourceByHash_result result = new getResourceByHash_result();
         try
         {
           SetGetResourceByHashSuccess(result, InvokeGetResourceByHash(handler, GetGetResourceByHashAuthenticationToken(args), GetGetResourceByHashNoteGuid(args), GetGetResourceByHashContentHash(args), GetGetResourceByHashWithData(args), GetGetResourceByHashWithRecognition(args), GetGetResourceByHashWithAlternateData(args)));
@@ -986,7 +986,7 @@ namespace NoteStoreClient
       public Resource GetResourceByHash(string authenticationToken, string noteGuid, byte[] contentHash, bool withData, bool withRecognition, bool withAlternateData)
       {
         BeginCall(Strings.StringTable.Get(9294));
-        GetResourceByHash_args args = new GetResourceByHash_args();
+        getResourceByHash_args args = new getResourceByHash_args();
         SetGetResourceByHashAuthenticationToken(args, authenticationToken);
         SetGetResourceByHashNoteGuid(args, noteGuid);
         SetGetResourceByHashContentHash(args, contentHash);
@@ -995,7 +995,7 @@ namespace NoteStoreClient
         SetGetResourceByHashWithAlternateData(args, withAlternateData);
         WriteGetResourceByHashArgs(args, oprot_);
         SendCall();
-        GetResourceByHash_result result = new GetResourceByHash_result();
+        getResourceByHash_result result = new getResourceByHash_result();
         ReadGetResourceByHashResult(result, iprot_);
         EndReply(GetResourceByHashUserException(result), GetResourceByHashSystemException(result), GetResourceByHashNotFoundException(result));
         if (result.__isset.success)
