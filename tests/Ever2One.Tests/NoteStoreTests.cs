@@ -10,12 +10,13 @@ using Xunit;
 
 namespace Ever2One.Tests
 {
-	public class NoteStoreCalls1To30Tests
+	public class NoteStoreTests
 	{
 		private sealed class Handler : NoteStoreService.INoteStore
 		{
 			public List<Notebook> Notebooks;
 			public string Untagged;
+			public string FindNotesCall;
 
 			public SyncState getSyncState(string authenticationToken) { throw new NotImplementedException(); }
 
@@ -61,19 +62,30 @@ namespace Ever2One.Tests
 
 			public int ExpungeSearch(string authenticationToken, string guid) { throw new NotImplementedException(); }
 
-			public NoteList FindNotes(string authenticationToken, NoteFilter filter, int offset, int maxNotes) { throw new NotImplementedException(); }
+			public NoteList FindNotes(string authenticationToken, NoteFilter filter, int offset, int maxNotes)
+			{
+				FindNotesCall = authenticationToken + "|" + filter.NotebookGuid + "|" + offset + "|" + maxNotes;
+				return new NoteList { Notes = new List<Note> { new Note { Guid = "n-1", Title = "Note in " + filter.NotebookGuid } } };
+			}
 
 			public NoteCollectionCounts FindNoteCounts(string authenticationToken, NoteFilter filter, bool withTrash) { throw new NotImplementedException(); }
 
 			public Note GetNote(string authenticationToken, string guid, bool withContent, bool withResourcesData, bool withResourcesRecognition, bool withResourcesAlternateData) { throw new NotImplementedException(); }
 
-			public string GetNoteContent(string authenticationToken, string guid) { throw new EDAMNotFoundException(); }
+			public string GetNoteContent(string authenticationToken, string guid)
+			{
+				if (guid == "missing")
+				{
+					throw new EDAMNotFoundException();
+				}
+				return "<en-note>" + guid + "</en-note>";
+			}
 
 			public string GetNoteSearchText(string authenticationToken, string guid, bool noteOnly, bool tokenizeForIndexing) { throw new NotImplementedException(); }
 
 			public string GetResourceSearchText(string authenticationToken, string guid) { throw new NotImplementedException(); }
 
-			public List<string> GetNoteTagNames(string authenticationToken, string guid) { throw new NotImplementedException(); }
+			public List<string> GetNoteTagNames(string authenticationToken, string guid) { return new List<string> { "red", guid }; }
 
 			public Note createNote(string authenticationToken, Note note) { throw new NotImplementedException(); }
 
@@ -99,7 +111,12 @@ namespace Ever2One.Tests
 
 			public byte[] getResourceData(string authenticationToken, string guid) { throw new NotImplementedException(); }
 
-			public Resource GetResourceByHash(string authenticationToken, string noteGuid, byte[] contentHash, bool withData, bool withRecognition, bool withAlternateData) { throw new NotImplementedException(); }
+			public Resource GetResourceByHash(string authenticationToken, string noteGuid, byte[] contentHash, bool withData, bool withRecognition, bool withAlternateData)
+			{
+				List<byte> body = new List<byte> { 1, 2, 3 };
+				body.AddRange(contentHash);
+				return new Resource { Mime = "image/png", Data = withData ? new Data { Body = body.ToArray() } : null };
+			}
 
 			public byte[] getResourceRecognition(string authenticationToken, string guid) { throw new NotImplementedException(); }
 
@@ -154,6 +171,29 @@ namespace Ever2One.Tests
 
 			Assert.Equal(new[] { "first", "second" }, notebooks.ConvertAll(n => n.Name));
 			Assert.Equal("g2", notebooks[1].Guid);
+		}
+
+		[Fact]
+		public void FindNotesDeliversTheFilterOffsetAndMaximum()
+		{
+			Handler handler = new Handler();
+			NoteList list = Call(handler, client => client.FindNotes("token", new NoteFilter { NotebookGuid = "nb-2" }, 50, 25));
+			Assert.Equal("token|nb-2|50|25", handler.FindNotesCall);
+			Assert.Equal("Note in nb-2", list.Notes[0].Title);
+		}
+
+		[Fact]
+		public void ReadsContentTagNamesAndAResourceByHash()
+		{
+			Call(new Handler(), client =>
+			{
+				Assert.Equal("<en-note>n-7</en-note>", client.GetNoteContent("token", "n-7"));
+				Assert.Equal(new List<string> { "red", "n-7" }, client.GetNoteTagNames("token", "n-7"));
+				Resource resource = client.GetResourceByHash("token", "n-7", new byte[] { 0xAB, 0xCD }, true, false, false);
+				Assert.Equal("image/png", resource.Mime);
+				Assert.Equal(new byte[] { 1, 2, 3, 0xAB, 0xCD }, resource.Data.Body);
+				return 0;
+			});
 		}
 
 		[Fact]
