@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Ever2One.Evernote.EDAM.Error;
+using Ever2One.Evernote.EDAM.NoteStore;
 using Ever2One.Evernote.EDAM.Type;
 using NoteStoreClient;
 using Thrift.Protocol;
@@ -11,7 +13,7 @@ namespace Ever2One.Tests
 {
 	public class NoteStoreStructsTests
 	{
-		private sealed class MemoryTransport : TTransport
+		private sealed class StreamTransport : TTransport
 		{
 			public readonly MemoryStream Stream = new MemoryStream();
 
@@ -22,45 +24,67 @@ namespace Ever2One.Tests
 			public override void Flush() { }
 		}
 
-		private static byte[] Written(TBase value, TBase readBack)
+		private static byte[] Bytes(TBase written)
 		{
-			MemoryTransport transport = new MemoryTransport();
-			value.Write(new TBinaryProtocol(transport));
-			transport.Stream.Position = 0;
-			readBack.Read(new TBinaryProtocol(transport));
+			StreamTransport transport = new StreamTransport();
+			written.Write(new TBinaryProtocol(transport));
 			return transport.Stream.ToArray();
 		}
 
-		[Fact]
-		public void ListResultReadsBackEveryNotebook()
+		private static T RoundTrip<T>(TBase written) where T : TBase, new()
 		{
-			NoteStoreService.listNotebooks_result sent = new NoteStoreService.listNotebooks_result();
-			sent.Success = new List<Notebook> { new Notebook { Name = "a" }, new Notebook { Name = "b" } };
-			NoteStoreService.listNotebooks_result received = new NoteStoreService.listNotebooks_result();
+			StreamTransport transport = new StreamTransport();
+			TBinaryProtocol protocol = new TBinaryProtocol(transport);
+			written.Write(protocol);
+			transport.Stream.WriteByte(0x7f);
+			transport.Stream.Position = 0;
+			T read = new T();
+			read.Read(protocol);
+			Assert.Equal(0x7f, transport.Stream.ReadByte());
+			return read;
+		}
 
-			Written(sent, received);
+		[Fact]
+		public void ResourceDataCallReportsNotFoundToTheCaller()
+		{
+			NoteStoreService.getResourceData_args args = RoundTrip<NoteStoreService.getResourceData_args>(new NoteStoreService.getResourceData_args { AuthenticationToken = "token", Guid = "resource" });
+			Assert.Equal("resource", args.Guid);
 
-			Assert.Equal(new[] { "a", "b" }, received.Success.ConvertAll(n => n.Name));
+			NoteStoreService.getResourceData_result result = RoundTrip<NoteStoreService.getResourceData_result>(new NoteStoreService.getResourceData_result { NotFoundException = new EDAMNotFoundException() });
+
+			Assert.NotNull(result.NotFoundException);
+			Assert.False(result.__isset.success);
+			Assert.Null(result.Success);
 		}
 
 		[Fact]
 		public void ResultWritesOneFieldUnderTheExceptionIdTheCallDeclares()
 		{
-			NoteStoreService.getPublicNotebook_result notFound = new NoteStoreService.getPublicNotebook_result();
-			notFound.NotFoundException = new EDAMNotFoundException();
-			NoteStoreService.createSharedNotebook_result system = new NoteStoreService.createSharedNotebook_result();
-			system.Success = new SharedNotebook();
-			system.SystemException = new EDAMSystemException();
-			NoteStoreService.createSharedNotebook_result received = new NoteStoreService.createSharedNotebook_result();
-
-			Assert.Equal(new byte[] { 12, 0, 2, 0, 0 }, Written(notFound, new NoteStoreService.getPublicNotebook_result()));
-			Written(system, received);
-			system.__isset.success = false;
-			byte[] bytes = Written(system, new NoteStoreService.createSharedNotebook_result());
-
+			NoteStoreService.createSharedNotebook_result both = new NoteStoreService.createSharedNotebook_result { Success = new SharedNotebook(), SystemException = new EDAMSystemException() };
+			NoteStoreService.createSharedNotebook_result received = RoundTrip<NoteStoreService.createSharedNotebook_result>(both);
 			Assert.NotNull(received.Success);
 			Assert.Null(received.SystemException);
-			Assert.Equal(new byte[] { 12, 0, 3 }, new[] { bytes[0], bytes[1], bytes[2] });
+
+			both.__isset.success = false;
+			Assert.Equal(new byte[] { 12, 0, 3 }, Bytes(both).Take(3));
+			Assert.Equal(new byte[] { 12, 0, 2, 0, 0 }, Bytes(new NoteStoreService.getPublicNotebook_result { NotFoundException = new EDAMNotFoundException() }));
+		}
+
+		[Fact]
+		public void RandomAdArgumentsReachTheReader()
+		{
+			NoteStoreService.getRandomAd_args args = RoundTrip<NoteStoreService.getRandomAd_args>(new NoteStoreService.getRandomAd_args { AuthenticationToken = "token", AdParameters = new AdParameters() });
+
+			Assert.Equal("token", args.AuthenticationToken);
+			Assert.NotNull(args.AdParameters);
+		}
+
+		[Fact]
+		public void AdListComesBackWhole()
+		{
+			NoteStoreService.getAds_result result = RoundTrip<NoteStoreService.getAds_result>(new NoteStoreService.getAds_result { Success = new List<Ad> { new Ad(), new Ad() } });
+
+			Assert.Equal(2, result.Success.Count);
 		}
 	}
 }
