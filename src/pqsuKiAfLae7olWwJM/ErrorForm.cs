@@ -80,10 +80,9 @@ namespace pqsuKiAfLae7olWwJM
             this.sendButton = new Button();
             this.closeButton = new Button();
             this.SuspendLayout();
-            this.messageBox.BackColor = Color.FromArgb(211, 203, 192);
+            this.messageBox.BackColor = SystemColors.Control;
             this.messageBox.BorderStyle = BorderStyle.None;
             this.messageBox.Font = new Font("Microsoft Sans Serif", 9.75F);
-            this.messageBox.ForeColor = Color.FromArgb(99, 80, 58);
             this.messageBox.Location = new Point(12, 12);
             this.messageBox.Multiline = true;
             this.messageBox.Name = "messageBox";
@@ -113,7 +112,6 @@ namespace pqsuKiAfLae7olWwJM
             this.AcceptButton = this.closeButton;
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.FromArgb(211, 203, 192);
             this.CancelButton = this.closeButton;
             this.ClientSize = new Size(420, 188);
             this.Controls.Add(this.messageBox);
