@@ -1,4 +1,5 @@
 using System.IO;
+using NoteSummary;
 using ServiceBridge;
 using Xunit;
 
@@ -15,6 +16,7 @@ namespace Ever2One.Tests
 
 			Assert.NotNull(received);
 			Assert.False(sent);
+			Assert.False(NoteProcessor.RunErrorWriter());
 		}
 	}
 }
