@@ -22,7 +22,8 @@ namespace Checksums
 		}
 
 		/// <summary>
-		/// The CRC-32 of the bytes from offset to the end, continuing from the CRC seed (0 to start).
+		/// The CRC-32 register over the bytes from offset to the end, continuing from the CRC seed (0 to
+		/// start), before the final inversion: the caller inverts it (^ -1L) to get the checksum.
 		/// </summary>
 		public static long Compute(object data, int offset, int seed)
 		{
@@ -30,7 +31,7 @@ namespace Checksums
 			uint c = (uint)seed ^ 0xFFFFFFFFu;
 			for (int i = offset; i < bytes.Length; i++)
 				c = Table[(c ^ bytes[i]) & 0xFF] ^ (c >> 8);
-			return c ^ 0xFFFFFFFFu;
+			return c;
 		}
 	}
 }
