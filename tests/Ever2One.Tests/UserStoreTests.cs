@@ -45,7 +45,8 @@ namespace Ever2One.Tests
 				AuthenticationResult result = new UserStoreContracts.ArgumentAccessors(host.ClientProtocol()).Authenticate("user", "password", "key", "secret");
 
 				Assert.Equal("token", result.AuthenticationToken);
-				Assert.Equal(expiration, result.ExpirationDateTime);
+				Assert.Equal(DateTimeKind.Local, result.ExpirationDateTime.Kind);
+				Assert.Equal(expiration.ToLocalTime(), result.ExpirationDateTime);
 				Assert.Equal("s1", result.User.ShardId);
 			}
 		}

@@ -66,7 +66,7 @@ namespace Ever2One.Evernote.EDAM.UserStore
 		{
 			get
 			{
-				return AppHelpers.ToDateTimeFromMilliseconds(this.expiration);
+				return AppHelpers.ToDateTimeFromMilliseconds(this.expiration).ToLocalTime();
 			}
 		}
 
