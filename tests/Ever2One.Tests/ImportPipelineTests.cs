@@ -82,7 +82,7 @@ namespace Ever2One.Tests
 			XElement list = new XElement("list", "first");
 			ElementAttributeSetter setter = new ElementAttributeSetter(list);
 			XElement number = new XElement(One + Strings.StringTable.sLAt8aaXx(64592));
-			XElement page = Page(Entry("other", new XElement(One + "List", new XElement(One + Strings.StringTable.sLAt8aaXx(64592)))), Entry(list.Value, new XElement(One + "List", number)));
+			XElement page = Page(Entry("other", new XElement("wrapper", new XElement(One + Strings.StringTable.sLAt8aaXx(64592)))), Entry(list.Value, new XElement("wrapper", number)));
 
 			setter.ProcessNodes(Texts(page));
 
@@ -111,7 +111,7 @@ namespace Ever2One.Tests
 		[Fact]
 		public void PayloadInjectorAsksForTheHashAndEmbedsBase64DataAfterTheMarkedEntry()
 		{
-			XElement media = new XElement("en-media", new XAttribute("hash", "0a1bff"), new XAttribute("type", Strings.StringTable.sLAt8aaXx(58360) + "/png"));
+			XElement media = new XElement("en-media", new XAttribute("hash", "0a1bff"), new XAttribute("type", Strings.StringTable.sLAt8aaXx(58360)));
 			XmlPayloadInjector injector = new XmlPayloadInjector(media);
 			XElement page = Page(Entry("before" + ((Core.XmlMarkerBase)injector).GetMarker()), Entry("after"));
 
@@ -207,7 +207,7 @@ namespace Ever2One.Tests
 		{
 			Hints.Clear();
 
-			Assert.Throws<ApplicationException>(() => CipherKey.Resolve("AES", 128, "hint 3", Encrypt("text", "p")));
+			Assert.Throws<ApplicationException>(() => CipherKey.Resolve("other", 128, "hint 3", Encrypt("text", "p")));
 			Assert.Empty(Hints);
 		}
 	}
