@@ -10,17 +10,17 @@ using System.Xml.Linq;
 
 namespace Microsoft.Office.Interop.OneNote
 {
-	public enum SpecialLocation { slBackUpFolder = 0, slUnfiledNotesSection = 1, slDefaultNotebookFolder = 2 }
+	public enum SpecialLocation { slDefaultNotebookFolder = 2 }
 
-	public enum HierarchyScope { hsSelf = 0, hsChildren = 1, hsNotebooks = 2, hsSections = 3, hsPages = 4 }
+	public enum HierarchyScope { hsNotebooks = 2 }
 
-	public enum PageInfo { piBasic = 0, piBinaryData = 1, piSelection = 2, piBinaryDataSelection = 3, piFileType = 4, piBinaryDataFileType = 5, piSelectionFileType = 6, piAll = 7 }
+	public enum PageInfo { piBasic = 0 }
 
-	public enum XMLSchema { xs2007 = 0, xs2010 = 1, xsCurrent = 1 }
+	public enum XMLSchema { xs2010 = 1 }
 
-	public enum CreateFileType { cftNone = 0, cftNotebook = 1, cftFolder = 2, cftSection = 3 }
+	public enum CreateFileType { cftNone = 0, cftNotebook = 1, cftSection = 3 }
 
-	public enum NewPageStyle { npsDefault = 0, npsBlankPageWithTitle = 1, npsBlankPageNoTitle = 2 }
+	public enum NewPageStyle { npsDefault = 0 }
 
 	public class ApplicationClass
 	{
@@ -68,23 +68,8 @@ namespace Microsoft.Office.Interop.OneNote
 			lock (sync)
 			{
 				XElement root = new XElement(One + "Notebooks");
-				foreach (Node node in nodes.Where(n => n.Kind == CreateFileType.cftNotebook && (string.IsNullOrEmpty(startNodeId) || n.Id == startNodeId)))
-				{
-					XElement notebook = Element("Notebook", node);
-					if (scope != HierarchyScope.hsNotebooks)
-					{
-						foreach (Node section in nodes.Where(n => n.ParentId == node.Id))
-						{
-							XElement sectionElement = Element("Section", section);
-							if (scope == HierarchyScope.hsPages)
-							{
-								sectionElement.Add(nodes.Where(n => n.ParentId == section.Id).Select(page => new XElement(One + "Page", new XAttribute("ID", page.Id))));
-							}
-							notebook.Add(sectionElement);
-						}
-					}
-					root.Add(notebook);
-				}
+				// The program only asks for the notebooks, from the root.
+				root.Add(nodes.Where(n => n.Kind == CreateFileType.cftNotebook).Select(node => new XElement(One + "Notebook", new XAttribute("ID", node.Id), new XAttribute("name", System.IO.Path.GetFileNameWithoutExtension(node.Path)), new XAttribute("path", node.Path))));
 				xml = root.ToString();
 			}
 		}
@@ -170,11 +155,6 @@ namespace Microsoft.Office.Interop.OneNote
 				throw new ArgumentException("No hierarchy object with this id: " + id);
 			}
 			return node;
-		}
-
-		private static XElement Element(string name, Node node)
-		{
-			return new XElement(One + name, new XAttribute("ID", node.Id), new XAttribute("name", System.IO.Path.GetFileNameWithoutExtension(node.Path)), new XAttribute("path", node.Path));
 		}
 	}
 }

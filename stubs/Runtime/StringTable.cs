@@ -1,6 +1,7 @@
 // Stand-in for the obfuscator's string table. The product's own strings stay hidden: every call
 // answers a placeholder made from the id (a valid XML name such as "s51100"), the same from all
-// three lookups, and nothing here decodes or maps an id to a text.
+// three lookups, and nothing here decodes or maps an id to a text. HJIix0jGm answers true for
+// every id.
 namespace Strings
 {
 	internal static class StringTable

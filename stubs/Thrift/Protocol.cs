@@ -1,5 +1,5 @@
 // Stand-in for the Thrift C# runtime (namespaces Thrift.Protocol): the types the program calls,
-// with Thrift's binary protocol as its specification defines it. Written from the callers here.
+// with Thrift's binary protocol as its specification defines it.
 using System;
 using System.Text;
 using Thrift.Transport;
@@ -14,13 +14,13 @@ namespace Thrift.Protocol
 
 	public enum TType : byte
 	{
-		Stop = 0, Void = 1, Bool = 2, Byte = 3, Double = 4, I16 = 6, I32 = 8, I64 = 10,
+		Stop = 0, Bool = 2, Byte = 3, Double = 4, I16 = 6, I32 = 8, I64 = 10,
 		String = 11, Struct = 12, Map = 13, Set = 14, List = 15
 	}
 
 	public enum TMessageType
 	{
-		Call = 1, Reply = 2, Exception = 3, Oneway = 4
+		Call = 1, Reply = 2, Exception = 3
 	}
 
 	public struct TStruct
@@ -113,7 +113,7 @@ namespace Thrift.Protocol
 	}
 
 	/// <summary>
-	/// Big-endian binary protocol; the message header is written in the strict form
+	/// Big-endian binary protocol; the message header is written and read in the strict form
 	/// (version 1 in the high bits of the first word).
 	/// </summary>
 	public class TBinaryProtocol : TProtocol
@@ -160,12 +160,6 @@ namespace Thrift.Protocol
 		public override TMessage ReadMessageBegin()
 		{
 			int size = ReadI32();
-			if (size >= 0)
-			{
-				// Old, non-strict header: the name comes first, then the type byte.
-				string name = Encoding.UTF8.GetString(ReadBytes(size));
-				return new TMessage(name, (TMessageType)ReadByte(), ReadI32());
-			}
 			if (((uint)size & VERSION_MASK) != VERSION_1)
 			{
 				throw new TProtocolException("Bad version in ReadMessageBegin: " + size);

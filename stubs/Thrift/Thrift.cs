@@ -15,8 +15,7 @@ namespace Thrift
 	{
 		public enum ExceptionType
 		{
-			Unknown, UnknownMethod, InvalidMessageType, WrongMethodName, BadSequenceID,
-			MissingResult, InternalError, ProtocolError
+			Unknown = 0, UnknownMethod = 1, MissingResult = 5
 		}
 
 		public TApplicationException(ExceptionType type, string message) : base(message)

@@ -1,5 +1,5 @@
 // Stand-in for the Thrift C# runtime (namespace Thrift.Transport): the abstract transport and the
-// HTTP client transport the program calls. Written from the callers here.
+// HTTP client transport the program calls.
 using System;
 using System.IO;
 using System.Net;
