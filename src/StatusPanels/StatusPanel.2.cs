@@ -97,7 +97,7 @@ namespace StatusPanels
             label_password.Name = "label_account_name";
             label_password.Size = new Size(86, 19);
             label_password.TabIndex = 4;
-            label_password.Text = "アカウント";
+            label_password.Text = "パスワード";
             label_account.AutoSize = true;
             label_account.Font = new Font("Yu Gothic UI", 12F, FontStyle.Bold);
             label_account.ForeColor = Color.FromArgb(99, 80, 58);
@@ -125,7 +125,7 @@ namespace StatusPanels
             link.AutoSize = true;
             link.Font = new Font("Yu Gothic UI", 9.75F);
             link.ForeColor = Color.FromArgb(99, 80, 58);
-            link.LinkArea = new LinkArea(76, 11);
+            link.LinkArea = new LinkArea(0, 10);
             link.LinkColor = Color.FromArgb(99, 80, 58);
             link.Location = new Point(3, 144);
             link.Name = "logout_link";

@@ -42,6 +42,10 @@ namespace Ever2One.Tests
 					view.Show();
 					Control page = Assert.Single(view.Controls.OfType<UserControl>().Where(c => c.Visible));
 					Assert.IsType<StatusPanel>(page);
+					// The link's area must lie on its text, or no part of it can be clicked.
+					var link = Find<LinkLabel>(page, "logout_link");
+					LinkLabel.Link area = Assert.Single(link.Links.Cast<LinkLabel.Link>());
+					Assert.InRange(area.Start + area.Length, 1, link.Text.Length);
 					view.Close();
 				}
 			}
