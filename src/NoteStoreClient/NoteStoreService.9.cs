@@ -168,7 +168,7 @@ namespace NoteStoreClient
                 stringBuilder.Append(systemException == null ? "<null>" : systemException.ToString());
                 stringBuilder.Append(", NotFoundException:");
                 stringBuilder.Append(notFoundException == null ? "<null>" : notFoundException.ToString());
-                stringBuilder.Append("), ");
+                stringBuilder.Append(")");
                 return stringBuilder.ToString();
             }
 
