@@ -135,8 +135,19 @@ namespace NoteImport
                     {
                         if (download)
                         {
-                            ContentTransferHelper.DownloadContent(ContentType.Image, image.ID, stream);
-                            stream.Flush();
+                            try
+                            {
+                                ContentTransferHelper.DownloadContent(ContentType.Image, image.ID, stream);
+                                stream.Flush();
+                            }
+                            catch
+                            {
+                                // A failed download leaves no stored file, so the next start
+                                // fetches the image again.
+                                stream.Dispose();
+                                store.DeleteFile(image.ID);
+                                throw;
+                            }
                         }
                         // OpenOrCreate can leave an empty file, and an empty stream is never
                         // turned into a bitmap.
