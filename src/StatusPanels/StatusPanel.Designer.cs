@@ -1,6 +1,0 @@
-namespace StatusPanels
-{
-    partial class StatusPanel
-    {
-    }
-}
