@@ -3,5 +3,5 @@ namespace Callbacks
 	/// <summary>
 	/// Follows the sender-plus-arguments event pattern, carrying a Credentials value.
 	/// </summary>
-	internal delegate void ItemEventHandler(object sender, j.Credentials e);
+	internal delegate void ItemEventHandler(object sender, StatusPanels.Credentials e);
 }

@@ -9,7 +9,7 @@ namespace Core
 	/// An item whose element is marked in the note's XML by a unique text, so that the element can
 	/// be found again in the page once the page has been written and read back.
 	/// </summary>
-	internal abstract class XmlMarkerBase : sKBFF07bp0b7qan9f0.ElementBase
+	internal abstract class XmlMarkerBase : ElementBase
 	{
 		private readonly string marker = Guid.NewGuid().ToString();
 

@@ -9,11 +9,11 @@ namespace FileNaming
     internal interface IFileNameBuilder
     {
         string OneNamespaceName { get; }
-        string FormatPath(aGut9Waokl7bL00oYG.SpecialLocationKind location);
-        string ResolveName(string name, HuxmDullF4iGArsiCL.HierarchyScope scope);
+        string FormatPath(SpecialLocationKind location);
+        string ResolveName(string name, HierarchyScope scope);
         string Normalize(string name);
         string Combine(string path, string name);
-        string Encode(string name, lPgM6V8xG5UWqm6F9P.HierarchyFileType fileType);
+        string Encode(string name, HierarchyFileType fileType);
         string Sanitize(string name);
         void Touch(string path, DateTime? modifyDate = default);
         void Delete(string path);

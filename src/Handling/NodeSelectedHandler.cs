@@ -3,5 +3,5 @@ namespace Handling
 	/// <summary>
 	/// Callback receiving only the exception arguments, with no sender parameter.
 	/// </summary>
-	internal delegate void NodeSelectedHandler(Notifications2.ExceptionEventArgs e);
+	internal delegate void NodeSelectedHandler(Notifications.ExceptionEventArgs e);
 }

@@ -18,7 +18,7 @@ using Ever2One.Properties;
 using App.Configuration;
 using AppUtilities;
 using Callbacks;
-using Eventing2;
+using Eventing;
 using Evernote.Clients;
 using Faults;
 using Messaging;
@@ -31,12 +31,9 @@ using RuntimeSupport;
 using Selection;
 using ServiceBridge;
 using StringCipher;
-using aGut9Waokl7bL00oYG;
-using g;
-using j;
-using lPgM6V8xG5UWqm6F9P;
-using pqsuKiAfLae7olWwJM;
-using t562XUiESc7Yy0JTY4h;
+using FileNaming;
+using StatusPanels;
+using Views;
 
 namespace NoteImport
 {
@@ -304,7 +301,7 @@ namespace NoteImport
                             // constructed and would not see a later refresh.
                             this.RefreshAuthentication();
                             this.m_currentNoteTitle = note.Title;
-                            var converter = new NoteImport2.NoteConverter(note, this.m_noteStore, this.m_authToken);
+                            var converter = new NoteConverter(note, this.m_noteStore, this.m_authToken);
                             converter.ImportNote(sectionId, this.m_importItem.GetOptions());
                         }
                     }

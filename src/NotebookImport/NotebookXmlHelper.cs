@@ -82,7 +82,7 @@ namespace NotebookImport
 
         public static string GetUniqueNotebookName()
         {
-            string hierarchy = (string) GetPageContent( GetApplicationObject(), null, HuxmDullF4iGArsiCL.HierarchyScope.Notebooks);
+            string hierarchy = (string) GetPageContent( GetApplicationObject(), null, FileNaming.HierarchyScope.Notebooks);
             System.Xml.Linq.XDocument document = (System.Xml.Linq.XDocument) ParseXDocument( hierarchy);
 
             // Distinct drops repeated names. If the hierarchy lacks that child element, the cast
@@ -294,7 +294,7 @@ namespace NotebookImport
             return System.Xml.Linq.XNamespace.Get( (string) o );
         }
 
-        internal static object GetPageContent( object o, object o1, HuxmDullF4iGArsiCL.HierarchyScope o2 )
+        internal static object GetPageContent( object o, object o1, FileNaming.HierarchyScope o2 )
         {
             return ( (FileNaming.IFileNameBuilder) o ).ResolveName( (string) o1, o2 );
         }

@@ -39,7 +39,7 @@ namespace OneNoteAccess
             }
         }
 
-        public string FormatPath(aGut9Waokl7bL00oYG.SpecialLocationKind location)
+        public string FormatPath(FileNaming.SpecialLocationKind location)
         {
             string path;
             try
@@ -57,7 +57,7 @@ namespace OneNoteAccess
         /// Unlike most calls here, failures surface as the raw interop exception, not
         /// OneNoteException.
         /// </summary>
-        public string ResolveName(string path, HuxmDullF4iGArsiCL.HierarchyScope scope)
+        public string ResolveName(string path, FileNaming.HierarchyScope scope)
         {
             string sections;
             ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetHierarchy(path, (Microsoft.Office.Interop.OneNote.HierarchyScope)scope, out sections);
@@ -96,7 +96,7 @@ namespace OneNoteAccess
             return content;
         }
 
-        public string Encode(string path, lPgM6V8xG5UWqm6F9P.HierarchyFileType createOption)
+        public string Encode(string path, FileNaming.HierarchyFileType createOption)
         {
             string pathId;
             try

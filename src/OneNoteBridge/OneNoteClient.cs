@@ -1,9 +1,6 @@
 using System;
 using Ever2One.OneNote;
 using FileNaming;
-using aGut9Waokl7bL00oYG;
-using HuxmDullF4iGArsiCL;
-using lPgM6V8xG5UWqm6F9P;
 using OneNoteApi = Microsoft.Office.Interop.OneNote;
 
 namespace OneNoteBridge

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Ever2One.Properties;
-using g;
+using StringCipher;
 
 namespace PasswordPrompt
 {

@@ -40,11 +40,11 @@ namespace StatusPanels
         /// Also switches the panel into its working state, so call it only when a sign-in actually
         /// starts.
         /// </summary>
-        public j.Credentials GetCredentials()
+        public Credentials GetCredentials()
         {
             this.label_error.Visible = false;
             this.progress_bar.Visible = true;
-            return new j.Credentials(this.text_user_name.Text, this.text_password.Text);
+            return new Credentials(this.text_user_name.Text, this.text_password.Text);
         }
 
         void link_Clicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)

@@ -6,7 +6,6 @@ namespace StringCipher {
     using Cryptography.Rc2;
     using Ever2One.Properties;
     using Exceptions;
-    using g;
     using Messaging;
 
     internal class CipherKey {

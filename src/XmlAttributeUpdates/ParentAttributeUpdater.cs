@@ -4,7 +4,7 @@ using Core;
 
 namespace XmlAttributeUpdates
 {
-	internal class ParentAttributeUpdater : XmlMarkerBase, OEkMfNiyPTi6KTBIsvL.INodesPage, sKBFF07bp0b7qan9f0.ElementBase
+	internal class ParentAttributeUpdater : XmlMarkerBase, Core.INodesPage, Core.ElementBase
 	{
 		public ParentAttributeUpdater(XElement element)
 		{

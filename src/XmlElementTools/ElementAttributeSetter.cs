@@ -6,7 +6,7 @@ using Core;
 
 namespace XmlElementTools
 {
-	internal class ElementAttributeSetter : XmlMarkerBase, OEkMfNiyPTi6KTBIsvL.INodesPage, sKBFF07bp0b7qan9f0.ElementBase
+	internal class ElementAttributeSetter : XmlMarkerBase, Core.INodesPage, Core.ElementBase
 	{
 		public ElementAttributeSetter(XElement element)
 		{

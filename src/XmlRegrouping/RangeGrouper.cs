@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using NotebookImport;
-using sKBFF07bp0b7qan9f0;
+using Core;
 
 namespace XmlRegrouping {
-    class RangeGrouper : OEkMfNiyPTi6KTBIsvL.INodesPage, ElementBase {
+    class RangeGrouper : Core.INodesPage, ElementBase {
         private string startMarker_;
         private string endMarker_;
         private int sameCount_;

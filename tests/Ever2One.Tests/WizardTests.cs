@@ -118,7 +118,7 @@ namespace Ever2One.Tests
 		{
 			using (var form = new PasswordPromptForm())
 			{
-				var request = new g.CipherRequest("hint");
+				var request = new StringCipher.CipherRequest("hint");
 				form.ShowPrompt("Note", ref request);
 				form.Show();
 				var box = Find<TextBox>(form, "passwordBox");
@@ -140,7 +140,7 @@ namespace Ever2One.Tests
 				Assert.Equal("abcd", request.ArqWkPyWC());
 
 				// Asked again for the same hint: the password did not fit.
-				var again = new g.CipherRequest("hint");
+				var again = new StringCipher.CipherRequest("hint");
 				form.ShowPrompt("Note", ref again);
 				Assert.Equal(Resources.DecryptionForm_RetryPassword, message.Text);
 			}

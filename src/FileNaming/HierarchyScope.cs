@@ -1,4 +1,4 @@
-namespace HuxmDullF4iGArsiCL
+namespace FileNaming
 {
 	/// <summary>Cast to OneNote's HierarchyScope, so the values are OneNote's.</summary>
 	internal enum HierarchyScope

@@ -6,22 +6,20 @@ using System.Windows.Forms;
 using AboutDialog;
 using AppUtilities;
 using Callbacks;
-using Eventing2;
+using Eventing;
 using Ever2One.Properties;
 using Faults;
 using Handling;
 using NotebookViews;
 using NoteSummary;
-using Notifications2;
+using Notifications;
 using OptionsUi;
 using Progress;
 using RuntimeGuards;
 using Selection;
 using StatusPanels;
-using t562XUiESc7Yy0JTY4h;
-using Views;
 
-namespace pqsuKiAfLae7olWwJM
+namespace Views
 {
     /// <summary>
     /// The wizard window. Its public methods may be called from any thread: they run on the UI

@@ -3,9 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ever2One.Properties;
 using NoteSummary;
-using Views;
 
-namespace pqsuKiAfLae7olWwJM
+namespace Views
 {
     /// <summary>
     /// The last page: the import's progress, then its summary with the details, which can be

@@ -1,4 +1,4 @@
-namespace sKBFF07bp0b7qan9f0
+namespace Core
 {
 	/// <summary>Marks the items a note conversion collects for the second pass over the page.</summary>
 	internal interface ElementBase

@@ -7,7 +7,7 @@ using Ever2One.Properties;
 using Faults;
 using ServiceBridge;
 
-namespace pqsuKiAfLae7olWwJM
+namespace Views
 {
     /// <summary>
     /// Shows an error raised through the EventHub; Send reports it to the maker's service.

@@ -1,4 +1,4 @@
-namespace g
+namespace StringCipher
 {
 	/// <summary>
 	/// A password request for one encrypted block, answered by the registered password handler.

@@ -1,4 +1,4 @@
-namespace j
+namespace StatusPanels
 {
     internal class Credentials
     {

@@ -3,10 +3,10 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace OEkMfNiyPTi6KTBIsvL
+namespace Core
 {
     /// <summary>Define interface for page that can get nodes from OneNote.</summary>
-    internal interface INodesPage : sKBFF07bp0b7qan9f0.ElementBase
+    internal interface INodesPage : ElementBase
     {
         /// <summary>Set nodes from OneNote specified in parameter <paramref name="sourceTNodes" />.</summary>
         /// <param name="sourceTNodes">Nodes to set.</param>

@@ -1,4 +1,4 @@
-namespace lPgM6V8xG5UWqm6F9P
+namespace FileNaming
 {
 	/// <summary>Cast to OneNote's CreateFileType, so the values are OneNote's.</summary>
 	internal enum HierarchyFileType

@@ -1,4 +1,4 @@
-namespace t562XUiESc7Yy0JTY4h
+namespace Views
 {
     internal enum WizardPage
     {

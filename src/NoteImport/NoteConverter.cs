@@ -19,15 +19,13 @@ using Core;
 using FileNaming;
 using NotebookImport;
 using NoteSummary;
-using OEkMfNiyPTi6KTBIsvL;
-using sKBFF07bp0b7qan9f0;
 using StringCipher;
 using XmlAttributeUpdates;
 using XmlEmbedding;
 using XmlRegrouping;
 using XmlSerialization;
 
-namespace NoteImport2
+namespace NoteImport
 {
 	partial class NoteConverter
 	{
@@ -49,7 +47,7 @@ namespace NoteImport2
 		private	bool hasEmptyParagraphs;
 		private	bool hasAttributeWriters;
 		
-		// Constructeur statique
+		// Static constructor
 		static NoteConverter()
 		{
 			htmlDocument = new HtmlDocument();
@@ -61,7 +59,7 @@ namespace NoteImport2
 			GUID = Guid.NewGuid().ToString();
 		}
 		
-		// Constructeur de la classe
+		// Constructor
 		public NoteConverter(Note note, NoteStoreClient.NoteStoreService.FieldAccessors noteStore, string authenticationToken)	
 		{
 			this.note = note;
@@ -95,7 +93,7 @@ namespace NoteImport2
 						this.tagNames = this.noteStore.GetNoteTagNames(this.authenticationToken, this.note.Guid);
 						break;
 					} catch(WebException) {
-						// Problème de connexion éventuel
+						// Possible connection problem
 						if(++attempt > 3) throw;
 					}
 				}
@@ -224,7 +222,7 @@ namespace NoteImport2
 			// A location needs both coordinates.
 			if(((int)options & 8) > 0 && tags.__isset.latitude && tags.__isset.longitude)
 			{
-				// L'invariance de la culture est nécessaire pour l'URL
+				// The URL needs the invariant culture
 				lines.Add(string.Format(Resources.Import_LocationLink, tags.Latitude.ToString(CultureInfo.InvariantCulture),
 				                        tags.Longitude.ToString(CultureInfo.InvariantCulture)));
 			}
@@ -246,7 +244,7 @@ namespace NoteImport2
 				}
 				catch(WebException)
 				{
-					// Problème de connexion éventuel
+					// Possible connection problem
 					if(++attempt > 3) throw;
 				}
 			}
@@ -350,7 +348,7 @@ namespace NoteImport2
 				rule.Add(new string('-', 80));
 			}
 				
-			// Cette passe permet d'identifier les éléments possédant des styles CSS pertinents
+			// This pass finds the elements that carry relevant CSS styles
 			IEnumerable<XElement> styledNodes = from node in root.Descendants()
 			                                    where Strings.StringTable.GetString(57308).Contains(node.Name.LocalName)
 			                                    let childOverriding = (from descendant in node.Descendants()
@@ -482,7 +480,7 @@ namespace NoteImport2
 					}
 					catch(WebException e)
 					{
-						// Problème de connexion éventuel
+						// Possible connection problem
 						if(++retry > 3)
 						{
 							injector.MarkMissing(nodes);

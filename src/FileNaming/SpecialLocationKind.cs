@@ -1,4 +1,4 @@
-namespace aGut9Waokl7bL00oYG
+namespace FileNaming
 {
 	/// <summary>Cast to OneNote's SpecialLocation, so the values are OneNote's.</summary>
 	internal enum SpecialLocationKind
