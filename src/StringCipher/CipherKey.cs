@@ -25,7 +25,7 @@ namespace StringCipher {
         private CipherKey(string passphrase, int keyLength) {
             // The RC2 key is the MD5 digest of the UTF-8 passphrase, so it is always 16 bytes
             // whatever the passphrase length. keyLength is passed to the decryptor separately.
-            byte[] key = (byte[])ComputeHash2(Hasher, GetBytes2(TextEncoding, passphrase));
+            byte[] key = (byte[])ComputeHash(Hasher, GetBytes(TextEncoding, passphrase));
             decryptor = new Rc2Decryptor(key, keyLength);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -42,14 +42,14 @@ namespace StringCipher {
             if (requestHandler == null)
                 return null;
             CipherRequest request = new CipherRequest((string)hint);
-            InvokeLoad(requestHandler, request);
-            // When HasNext reports true no key is built and null is returned.
-            if (HasNext(request))
+            AskForPassword(requestHandler, request);
+            // When IsPasswordMissing reports true no key is built and null is returned.
+            if (IsPasswordMissing(request))
                 return null;
-            CipherKey key = new CipherKey((string)ReadNext(request), keyLength);
-            // The key is cached only when IsDone reports true. Otherwise it serves this call alone
+            CipherKey key = new CipherKey((string)ReadPassword(request), keyLength);
+            // The key is cached only when MayCacheKey reports true. Otherwise it serves this call alone
             // and the next Resolve for the hint asks again.
-            if (IsDone(request))
+            if (MayCacheKey(request))
                 Cache[(string)(hint ?? string.Empty)] = key;
             return key;
         }
@@ -66,7 +66,7 @@ namespace StringCipher {
             CipherKey key;
             // Keys are cached per hint, and a null hint shares the entry of the empty hint.
             if (!Cache.TryGetValue((string)(hint ?? string.Empty), out key))
-                key = (CipherKey)CreateEntry(hint, keyLength);
+                key = (CipherKey)RequestNewKey(hint, keyLength);
             // A CipherLoadException while decrypting discards the current key and asks again for
             // the same hint. The loop ends only when decryption returns a string or the request
             // yields no key, which returns null.
@@ -76,18 +76,18 @@ namespace StringCipher {
                         return null;
                     return (string)DecryptValue(key, encrypted);
                 } catch (CipherLoadException) {
-                    // The replaced key stays in the cache unless the new request reports IsDone
+                    // The replaced key stays in the cache unless the new request reports MayCacheKey
                     // and overwrites it.
-                    key = (CipherKey)CreateEntry(hint, keyLength);
+                    key = (CipherKey)RequestNewKey(hint, keyLength);
                 }
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetBytes2(object encoding, object text) {
+        internal static object GetBytes(object encoding, object text) {
             return ((Encoding)encoding).GetBytes((string)text);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object ComputeHash2(object hasher, object data) {
+        internal static object ComputeHash(object hasher, object data) {
             return ((HashAlgorithm)hasher).ComputeHash((byte[])data);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -103,20 +103,20 @@ namespace StringCipher {
             return ((Encoding)encoding).GetString((byte[])data);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void InvokeLoad(object handler, object request) {
+        internal static void AskForPassword(object handler, object request) {
             ((MessageHandler)handler).Invoke((CipherRequest)request);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool HasNext(object request) {
-            return ((CipherRequest)request).pyPfYIAqf();
+        internal static bool IsPasswordMissing(object request) {
+            return ((CipherRequest)request).IsSkipped();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object ReadNext(object request) {
-            return ((CipherRequest)request).ArqWkPyWC();
+        internal static object ReadPassword(object request) {
+            return ((CipherRequest)request).GetPassword();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool IsDone(object request) {
-            return ((CipherRequest)request).anw();
+        internal static bool MayCacheKey(object request) {
+            return ((CipherRequest)request).CanCacheKey();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool NotEquals(object left, object right) {
@@ -127,7 +127,7 @@ namespace StringCipher {
             return Resources.Encryption_AlgorithmNotSupported;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object CreateEntry(object hint, int keyLength) {
+        internal static object RequestNewKey(object hint, int keyLength) {
             return RequestKey(hint, keyLength);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -25,18 +25,18 @@ namespace StringCipher
 		}
 
 		/// <summary>True when no password was given.</summary>
-		public bool pyPfYIAqf()
+		public bool IsSkipped()
 		{
 			return password == null;
 		}
 
-		public string ArqWkPyWC()
+		public string GetPassword()
 		{
 			return password;
 		}
 
 		/// <summary>True when the key may be kept for the hint, that is when a password was given.</summary>
-		public bool anw()
+		public bool CanCacheKey()
 		{
 			return password != null;
 		}

@@ -132,12 +132,12 @@ namespace Ever2One.Tests
 				Assert.Equal(Resources.DecryptionForm_ShortPassword, message.Text);
 				Assert.NotEqual(DialogResult.OK, form.DialogResult);
 
-				Assert.Null(request.ArqWkPyWC());
+				Assert.Null(request.GetPassword());
 
 				box.Text = "abcd";
 				ok.PerformClick();
 				Assert.Equal(DialogResult.OK, form.DialogResult);
-				Assert.Equal("abcd", request.ArqWkPyWC());
+				Assert.Equal("abcd", request.GetPassword());
 
 				// Asked again for the same hint: the password did not fit.
 				var again = new StringCipher.CipherRequest("hint");
