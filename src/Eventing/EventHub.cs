@@ -1,5 +1,4 @@
 using System;
-using Handling;
 using Notifications;
 
 namespace Eventing
@@ -32,7 +31,7 @@ namespace Eventing
         /// <summary>
         ///     Error
         /// </summary>
-        public event NodeSelectedHandler ErrorOccurred;
+        public event ExceptionEventHandler ErrorOccurred;
 
         public void RaiseError(Exception error)
         {
@@ -44,7 +43,7 @@ namespace Eventing
 
                 // The local copy keeps an unsubscribe between the check and the call from leaving
                 // a null delegate.
-                NodeSelectedHandler handler = ErrorOccurred;
+                ExceptionEventHandler handler = ErrorOccurred;
                 if (handler != null)
                     handler(new ExceptionEventArgs(error));
             }

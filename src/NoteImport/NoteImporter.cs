@@ -26,7 +26,7 @@ using NotebookImport;
 using NoteStoreClient;
 using NoteSummary;
 using PasswordPrompt;
-using Progress;
+using Notebooks;
 using RuntimeSupport;
 using Selection;
 using ServiceBridge;
@@ -62,8 +62,8 @@ namespace NoteImport
             var protocol = new TBinaryProtocol(httpClient);
             this.m_userStore = new UserStoreContracts.ArgumentAccessors(protocol);
             this.m_view = new ImportView();
-            this.m_view.LoginRequested += new ItemEventHandler(this.OnLoginRequested);
-            this.m_view.NotebooksSelected += new ProgressEventHandler(this.OnNotebooksSelected);
+            this.m_view.LoginRequested += new CredentialsEventHandler(this.OnLoginRequested);
+            this.m_view.NotebooksSelected += new ImportSettingsEventHandler(this.OnNotebooksSelected);
             this.m_view.OptionsSelected += new SelectionEventHandler(this.OnOptionsSelected);
             this.m_view.WizardClosed += new EventHandler(this.OnViewClosed);
             // The startup check runs on its own lowest-priority STA thread, so the constructor
@@ -75,7 +75,7 @@ namespace NoteImport
             startupThread.Start();
             // This is registered so that encrypted content met during import reaches
             // OnPasswordRequested.
-            CipherKey.SetPasswordHandler(new MessageHandler(this.OnPasswordRequested));
+            CipherKey.SetPasswordHandler(new PasswordRequestHandler(this.OnPasswordRequested));
             try
             {
                 NotebookXmlHelper.ThrowInitError();

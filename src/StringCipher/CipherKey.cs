@@ -54,7 +54,7 @@ namespace StringCipher {
             return key;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void SetPasswordHandler(MessageHandler handler) {
+        public static void SetPasswordHandler(PasswordRequestHandler handler) {
             requestHandler = CombineHandlers(requestHandler, handler);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -104,7 +104,7 @@ namespace StringCipher {
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void AskForPassword(object handler, object request) {
-            ((MessageHandler)handler).Invoke((CipherRequest)request);
+            ((PasswordRequestHandler)handler).Invoke((CipherRequest)request);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool IsPasswordMissing(object request) {

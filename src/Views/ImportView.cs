@@ -9,12 +9,11 @@ using Callbacks;
 using Eventing;
 using Ever2One.Properties;
 using Faults;
-using Handling;
 using NotebookViews;
 using NoteSummary;
 using Notifications;
 using OptionsUi;
-using Progress;
+using Notebooks;
 using RuntimeGuards;
 using Selection;
 using StatusPanels;
@@ -44,8 +43,8 @@ namespace Views
         private readonly Queue<Exception> errors = new Queue<Exception>();
         private bool showingError;
 
-        public event ItemEventHandler LoginRequested;
-        public event ProgressEventHandler NotebooksSelected;
+        public event CredentialsEventHandler LoginRequested;
+        public event ImportSettingsEventHandler NotebooksSelected;
         public event SelectionEventHandler OptionsSelected;
         public event EventHandler WizardClosed;
 
@@ -55,7 +54,7 @@ namespace Views
             // With the handle made here, calls from worker threads and errors can be posted to
             // the UI thread before the window is shown; they run once the message loop starts.
             this.CreateHandle();
-            EventHub.Instance().ErrorOccurred += new NodeSelectedHandler(this.OnErrorOccurred);
+            EventHub.Instance().ErrorOccurred += new ExceptionEventHandler(this.OnErrorOccurred);
             this.ShowWizardPage(WizardPage.Login, true);
         }
 
@@ -269,7 +268,7 @@ namespace Views
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            EventHub.Instance().ErrorOccurred -= new NodeSelectedHandler(this.OnErrorOccurred);
+            EventHub.Instance().ErrorOccurred -= new ExceptionEventHandler(this.OnErrorOccurred);
             base.OnFormClosed(e);
             this.WizardClosed?.Invoke(this, EventArgs.Empty);
         }

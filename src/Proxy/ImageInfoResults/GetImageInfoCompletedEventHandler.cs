@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Web.Services;
 
-namespace Results
+namespace Proxy.ImageInfoResults
 {
     [GeneratedCode("System.Web.Services", "4.0.30319.1")]
-    public delegate void ResultEventHandler(object sender, CommonServiceEvents.ReadContentCompletedEventArgs e);
+    public delegate void GetImageInfoCompletedEventHandler(object sender, GetImageInfoCompletedEventArgs e);
 }

@@ -1,4 +1,4 @@
-namespace Progress
+namespace Notebooks
 {
 	using System;
 	using System.Xml.Serialization;
@@ -8,5 +8,5 @@ namespace Progress
 	/// <summary>
 	/// Delivers an ImportSettings value to subscribers together with the sender.
 	/// </summary>
-	internal delegate void ProgressEventHandler(object sender, Notebooks.ImportSettings e);
+	internal delegate void ImportSettingsEventHandler(object sender, ImportSettings e);
 }

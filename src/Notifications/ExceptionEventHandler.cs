@@ -1,7 +1,7 @@
-namespace Handling
+namespace Notifications
 {
 	/// <summary>
 	/// Callback receiving only the exception arguments, with no sender parameter.
 	/// </summary>
-	internal delegate void NodeSelectedHandler(Notifications.ExceptionEventArgs e);
+	internal delegate void ExceptionEventHandler(ExceptionEventArgs e);
 }

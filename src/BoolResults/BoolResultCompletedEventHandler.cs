@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Web.Services;
 
-namespace Completion
+namespace BoolResults
 {
     [GeneratedCode("System.Web.Services", "4.0.30319.1")]
-    public delegate void CompletedEventHandler(object sender, Proxy.StartInfoResultsAlt.StartInfoCompletedArgs e);
+    public delegate void BoolResultCompletedEventHandler(object sender, BoolResultCompletedEventArgs e);
 }

@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Web.Services;
 
-namespace Status
+namespace StringResults
 {
     [GeneratedCode("System.Web.Services", "4.0.30319.1")]
-    public delegate void StatusEventHandler(object sender, Proxy.ImageInfoResults.GetImageInfoCompletedEventArgs e);
+    public delegate void StringResultCompletedEventHandler(object sender, StringResultCompletedEventArgs e);
 }

@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Web.Services;
 
-namespace Validation
+namespace Proxy.StartInfoResultsAlt
 {
     [GeneratedCode("System.Web.Services", "4.0.30319.1")]
-    public delegate void ValidationEventHandler(object sender, BoolResults.BoolResultCompletedEventArgs e);
+    public delegate void StartInfoCompletedEventHandler(object sender, StartInfoCompletedArgs e);
 }

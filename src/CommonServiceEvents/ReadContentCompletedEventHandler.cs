@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Web.Services;
 
-namespace Errors
+namespace CommonServiceEvents
 {
     [GeneratedCode("System.Web.Services", "4.0.30319.1")]
-    public delegate void ErrorEventHandler(object sender, StringResults.StringResultCompletedEventArgs e);
+    public delegate void ReadContentCompletedEventHandler(object sender, ReadContentCompletedEventArgs e);
 }

@@ -3,5 +3,5 @@ namespace Messaging
 	/// <summary>
 	/// Takes a single CipherRequest and no sender, unlike event-style handlers.
 	/// </summary>
-	internal delegate void MessageHandler(StringCipher.CipherRequest request);
+	internal delegate void PasswordRequestHandler(StringCipher.CipherRequest request);
 }
