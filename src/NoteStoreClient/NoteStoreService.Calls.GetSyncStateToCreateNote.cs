@@ -526,7 +526,7 @@ namespace NoteStoreClient
         updateSearch_result result = new updateSearch_result();
         try
         {
-          SetUpdateSearchResultSuccess(result, InvokeCreateSearch2(handler, GetUpdateSearchArgsAuthenticationToken(args), GetUpdateSearchArgsSearch(args)));
+          SetUpdateSearchResultSuccess(result, InvokeUpdateSearch(handler, GetUpdateSearchArgsAuthenticationToken(args), GetUpdateSearchArgsSearch(args)));
         }
         catch (EDAMUserException userException)
         {

@@ -258,7 +258,7 @@ namespace NoteStoreClient
         updateResource_result result = new updateResource_result();
         try
         {
-          SetUpdateResourceSuccess(result, InvokeGetResource(handler, GetUpdateResourceAuthenticationToken(args), GetUpdateResourceResource(args)));
+          SetUpdateResourceSuccess(result, InvokeUpdateResource(handler, GetUpdateResourceAuthenticationToken(args), GetUpdateResourceResource(args)));
         }
         catch (EDAMUserException userException)
         {

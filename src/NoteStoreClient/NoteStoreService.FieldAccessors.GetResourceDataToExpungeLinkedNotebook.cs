@@ -45,16 +45,16 @@ namespace NoteStoreClient
 			/// argument throws InvalidCastException here, before anything reaches the wire.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceByHashAuthenticationToken(object @o, object @as)
+			internal static void SetGetResourceByHashAuthenticationToken(object @o, object value)
 			{
-				((getResourceByHash_args)o).AuthenticationToken = (string)@as;
+				((getResourceByHash_args)o).AuthenticationToken = (string)value;
 			}
 
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceByHashNoteGuid(object @o, object @as)
+			internal static void SetGetResourceByHashNoteGuid(object @o, object value)
 			{
-				((getResourceByHash_args)o).NoteGuid = (string)@as;
+				((getResourceByHash_args)o).NoteGuid = (string)value;
 			}
 
 
@@ -62,9 +62,9 @@ namespace NoteStoreClient
 			/// The content hash must arrive as a byte array; any other object fails the cast.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceByHashContentHash(object @o, object @as)
+			internal static void SetGetResourceByHashContentHash(object @o, object value)
 			{
-				((getResourceByHash_args)o).ContentHash = (byte[])@as;
+				((getResourceByHash_args)o).ContentHash = (byte[])value;
 			}
 
 
@@ -99,9 +99,9 @@ namespace NoteStoreClient
 			/// bytes already written.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetResourceByHashArgs(object @o, object @as)
+			internal static void WriteGetResourceByHashArgs(object @o, object protocol)
 			{
-				((getResourceByHash_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getResourceByHash_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			/// <summary>
@@ -109,9 +109,9 @@ namespace NoteStoreClient
 			/// getters below return only what that read stored.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadGetResourceByHashResult(object @o, object @as)
+			internal static void ReadGetResourceByHashResult(object @o, object protocol)
 			{
-				((getResourceByHash_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((getResourceByHash_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 
@@ -151,16 +151,16 @@ namespace NoteStoreClient
 			/// guid. Both are cast with (string), so null passes through unchanged.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceRecognitionAuthenticationToken(object @o, object @as)
+			internal static void SetGetResourceRecognitionAuthenticationToken(object @o, object value)
 			{
-				((getResourceRecognition_args)o).AuthenticationToken = (string)@as;
+				((getResourceRecognition_args)o).AuthenticationToken = (string)value;
 			}
 
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceRecognitionGuid(object @o, object @as)
+			internal static void SetGetResourceRecognitionGuid(object @o, object value)
 			{
-				((getResourceRecognition_args)o).Guid = (string)@as;
+				((getResourceRecognition_args)o).Guid = (string)value;
 			}
 
 
@@ -169,15 +169,15 @@ namespace NoteStoreClient
 			/// they stand at this call.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetResourceRecognitionArgs(object @o, object @as)
+			internal static void WriteGetResourceRecognitionArgs(object @o, object protocol)
 			{
-				((getResourceRecognition_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getResourceRecognition_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadGetResourceRecognitionResult(object @o, object @as)
+			internal static void ReadGetResourceRecognitionResult(object @o, object protocol)
 			{
-				((getResourceRecognition_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((getResourceRecognition_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 
@@ -209,29 +209,29 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceAlternateDataAuthenticationToken(object @o, object @as)
+			internal static void SetGetResourceAlternateDataAuthenticationToken(object @o, object value)
 			{
-				((getResourceAlternateData_args)o).AuthenticationToken = (string)@as;
+				((getResourceAlternateData_args)o).AuthenticationToken = (string)value;
 			}
 
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceAlternateDataGuid(object @o, object @as)
+			internal static void SetGetResourceAlternateDataGuid(object @o, object value)
 			{
-				((getResourceAlternateData_args)o).Guid = (string)@as;
+				((getResourceAlternateData_args)o).Guid = (string)value;
 			}
 
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetResourceAlternateDataArgs(object @o, object @as)
+			internal static void WriteGetResourceAlternateDataArgs(object @o, object protocol)
 			{
-				((getResourceAlternateData_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getResourceAlternateData_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadGetResourceAlternateDataResult(object @o, object @as)
+			internal static void ReadGetResourceAlternateDataResult(object @o, object protocol)
 			{
-				((getResourceAlternateData_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((getResourceAlternateData_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 
@@ -263,27 +263,27 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceAttributesAuthenticationToken(object @o, object @as)
+			internal static void SetGetResourceAttributesAuthenticationToken(object @o, object value)
 			{
-				((getResourceAttributes_args)o).AuthenticationToken = (string)@as;
+				((getResourceAttributes_args)o).AuthenticationToken = (string)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetResourceAttributesGuid(object @o, object @as)
+			internal static void SetGetResourceAttributesGuid(object @o, object value)
 			{
-				((getResourceAttributes_args)o).Guid = (string)@as;
+				((getResourceAttributes_args)o).Guid = (string)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetResourceAttributesArgs(object @o, object @as)
+			internal static void WriteGetResourceAttributesArgs(object @o, object protocol)
 			{
-				((getResourceAttributes_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getResourceAttributes_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadGetResourceAttributesResult(object @o, object @as)
+			internal static void ReadGetResourceAttributesResult(object @o, object protocol)
 			{
-				((getResourceAttributes_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((getResourceAttributes_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 
@@ -315,21 +315,21 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetAccountSizeAuthenticationToken(object @o, object @as)
+			internal static void SetGetAccountSizeAuthenticationToken(object @o, object value)
 			{
-				((getAccountSize_args)o).AuthenticationToken = (string)@as;
+				((getAccountSize_args)o).AuthenticationToken = (string)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetAccountSizeArgs(object @o, object @as)
+			internal static void WriteGetAccountSizeArgs(object @o, object protocol)
 			{
-				((getAccountSize_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getAccountSize_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadGetAccountSizeResult(object @o, object @as)
+			internal static void ReadGetAccountSizeResult(object @o, object protocol)
 			{
-				((getAccountSize_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((getAccountSize_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 
@@ -359,9 +359,9 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetAdsAuthenticationToken(object @o, object @as)
+			internal static void SetGetAdsAuthenticationToken(object @o, object value)
 			{
-				((getAds_args)o).AuthenticationToken = (string)@as;
+				((getAds_args)o).AuthenticationToken = (string)value;
 			}
 
 
@@ -370,22 +370,22 @@ namespace NoteStoreClient
 			/// stored as null.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetAdsAdParameters(object @o, object @as)
+			internal static void SetGetAdsAdParameters(object @o, object value)
 			{
-				((getAds_args)o).AdParameters = (AdParameters)@as;
+				((getAds_args)o).AdParameters = (AdParameters)value;
 			}
 
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetAdsArgs(object @o, object @as)
+			internal static void WriteGetAdsArgs(object @o, object protocol)
 			{
-				((getAds_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getAds_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetRandomAdAuthenticationToken(object @o, object @as)
+			internal static void SetGetRandomAdAuthenticationToken(object @o, object value)
 			{
-				((getRandomAd_args)o).AuthenticationToken = (string)@as;
+				((getRandomAd_args)o).AuthenticationToken = (string)value;
 			}
 
 
@@ -394,21 +394,21 @@ namespace NoteStoreClient
 			/// the same rules.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetRandomAdAdParameters(object @o, object @as)
+			internal static void SetGetRandomAdAdParameters(object @o, object value)
 			{
-				((getRandomAd_args)o).AdParameters = (AdParameters)@as;
+				((getRandomAd_args)o).AdParameters = (AdParameters)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetRandomAdArgs(object @o, object @as)
+			internal static void WriteGetRandomAdArgs(object @o, object protocol)
 			{
-				((getRandomAd_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getRandomAd_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadGetRandomAdResult(object @o, object @as)
+			internal static void ReadGetRandomAdResult(object @o, object protocol)
 			{
-				((getRandomAd_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((getRandomAd_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 
@@ -446,21 +446,21 @@ namespace NoteStoreClient
 			/// A null URI passes the string cast unchanged.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetGetPublicNotebookPublicUri(object @o, object @as)
+			internal static void SetGetPublicNotebookPublicUri(object @o, object value)
 			{
-				((getPublicNotebook_args)o).PublicUri = (string)@as;
+				((getPublicNotebook_args)o).PublicUri = (string)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteGetPublicNotebookArgs(object @o, object @as)
+			internal static void WriteGetPublicNotebookArgs(object @o, object protocol)
 			{
-				((getPublicNotebook_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((getPublicNotebook_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadGetPublicNotebookResult(object @o, object @as)
+			internal static void ReadGetPublicNotebookResult(object @o, object protocol)
 			{
-				((getPublicNotebook_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((getPublicNotebook_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 			/// <summary>
 			/// The result is handed back as object, so the caller must cast it. A reply that failed
@@ -485,9 +485,9 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetCreateSharedNotebookAuthenticationToken(object @o, object @as)
+			internal static void SetCreateSharedNotebookAuthenticationToken(object @o, object value)
 			{
-				((createSharedNotebook_args)o).AuthenticationToken = (string)@as;
+				((createSharedNotebook_args)o).AuthenticationToken = (string)value;
 			}
 
 			/// <summary>
@@ -495,21 +495,21 @@ namespace NoteStoreClient
 			/// write.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetCreateSharedNotebookSharedNotebook(object @o, object @as)
+			internal static void SetCreateSharedNotebookSharedNotebook(object @o, object value)
 			{
-				((createSharedNotebook_args)o).SharedNotebook = (SharedNotebook)@as;
+				((createSharedNotebook_args)o).SharedNotebook = (SharedNotebook)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteCreateSharedNotebookArgs(object @o, object @as)
+			internal static void WriteCreateSharedNotebookArgs(object @o, object protocol)
 			{
-				((createSharedNotebook_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((createSharedNotebook_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadCreateSharedNotebookResult(object @o, object @as)
+			internal static void ReadCreateSharedNotebookResult(object @o, object protocol)
 			{
-				((createSharedNotebook_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((createSharedNotebook_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			/// <summary>
@@ -541,21 +541,21 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetListSharedNotebooksAuthenticationToken(object @o, object @as)
+			internal static void SetListSharedNotebooksAuthenticationToken(object @o, object value)
 			{
-				((listSharedNotebooks_args)o).AuthenticationToken = (string)@as;
+				((listSharedNotebooks_args)o).AuthenticationToken = (string)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteListSharedNotebooksArgs(object @o, object @as)
+			internal static void WriteListSharedNotebooksArgs(object @o, object protocol)
 			{
-				((listSharedNotebooks_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((listSharedNotebooks_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadExpungeSharedNotebooksResult(object @o, object @as)
+			internal static void ReadExpungeSharedNotebooksResult(object @o, object protocol)
 			{
-				((expungeSharedNotebooks_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((expungeSharedNotebooks_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			/// <summary>
@@ -587,9 +587,9 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetCreateLinkedNotebookAuthenticationToken(object @o, object @as)
+			internal static void SetCreateLinkedNotebookAuthenticationToken(object @o, object value)
 			{
-				((createLinkedNotebook_args)o).AuthenticationToken = (string)@as;
+				((createLinkedNotebook_args)o).AuthenticationToken = (string)value;
 			}
 
 			/// <summary>
@@ -597,21 +597,21 @@ namespace NoteStoreClient
 			/// serves either call. A null passes the cast.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetCreateLinkedNotebookLinkedNotebook(object @o, object @as)
+			internal static void SetCreateLinkedNotebookLinkedNotebook(object @o, object value)
 			{
-				((createLinkedNotebook_args)o).LinkedNotebook = (LinkedNotebook)@as;
+				((createLinkedNotebook_args)o).LinkedNotebook = (LinkedNotebook)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteCreateLinkedNotebookArgs(object @o, object @as)
+			internal static void WriteCreateLinkedNotebookArgs(object @o, object protocol)
 			{
-				((createLinkedNotebook_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((createLinkedNotebook_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadCreateLinkedNotebookResult(object @o, object @as)
+			internal static void ReadCreateLinkedNotebookResult(object @o, object protocol)
 			{
-				((createLinkedNotebook_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((createLinkedNotebook_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			/// <summary>
@@ -642,26 +642,26 @@ namespace NoteStoreClient
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetUpdateLinkedNotebookAuthenticationToken(object @o, object @as)
+			internal static void SetUpdateLinkedNotebookAuthenticationToken(object @o, object value)
 			{
-				((updateLinkedNotebook_args)o).AuthenticationToken = (string)@as;
+				((updateLinkedNotebook_args)o).AuthenticationToken = (string)value;
 			}
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetUpdateLinkedNotebookLinkedNotebook(object @o, object @as)
+			internal static void SetUpdateLinkedNotebookLinkedNotebook(object @o, object value)
 			{
-				((updateLinkedNotebook_args)o).LinkedNotebook = (LinkedNotebook)@as;
-			}
-
-			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteUpdateLinkedNotebookArgs(object @o, object @as)
-			{
-				((updateLinkedNotebook_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((updateLinkedNotebook_args)o).LinkedNotebook = (LinkedNotebook)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void ReadUpdateLinkedNotebookResult(object @o, object @as)
+			internal static void WriteUpdateLinkedNotebookArgs(object @o, object protocol)
 			{
-				((updateLinkedNotebook_result)o).Read((Thrift.Protocol.TProtocol)@as);
+				((updateLinkedNotebook_args)o).Write((Thrift.Protocol.TProtocol)protocol);
+			}
+
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			internal static void ReadUpdateLinkedNotebookResult(object @o, object protocol)
+			{
+				((updateLinkedNotebook_result)o).Read((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			/// <summary>
@@ -697,21 +697,21 @@ namespace NoteStoreClient
 			/// set and Write can follow.
 			/// </summary>
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetListLinkedNotebooksAuthenticationToken(object @o, object @as)
+			internal static void SetListLinkedNotebooksAuthenticationToken(object @o, object value)
 			{
-				((listLinkedNotebooks_args)o).AuthenticationToken = (string)@as;
+				((listLinkedNotebooks_args)o).AuthenticationToken = (string)value;
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void WriteListLinkedNotebooksArgs(object @o, object @as)
+			internal static void WriteListLinkedNotebooksArgs(object @o, object protocol)
 			{
-				((listLinkedNotebooks_args)o).Write((Thrift.Protocol.TProtocol)@as);
+				((listLinkedNotebooks_args)o).Write((Thrift.Protocol.TProtocol)protocol);
 			}
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			internal static void SetExpungeLinkedNotebookAuthenticationToken(object @o, object @as)
+			internal static void SetExpungeLinkedNotebookAuthenticationToken(object @o, object value)
 			{
-				((expungeLinkedNotebook_args)o).AuthenticationToken = (string)@as;
+				((expungeLinkedNotebook_args)o).AuthenticationToken = (string)value;
 			}
 		}
 	}

@@ -32,39 +32,39 @@ namespace NoteStoreClient {
         return ((NoteStoreService.getResourceSearchText_result) o).NotFoundException;
       }
 
-      internal static void SetGetNoteTagNamesAuthenticationToken(object o, object @as)
+      internal static void SetGetNoteTagNamesAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.getNoteTagNames_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.getNoteTagNames_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetGetNoteTagNamesGuid(object o, object @as)
+      internal static void SetGetNoteTagNamesGuid(object o, object value)
       {
-        ((NoteStoreService.getNoteTagNames_args) o).Guid = (string) @as;
+        ((NoteStoreService.getNoteTagNames_args) o).Guid = (string) value;
       }
 
-      internal static void WriteGetNoteTagNamesArgs(object o, object @as)
+      internal static void WriteGetNoteTagNamesArgs(object o, object protocol)
       {
-        ((NoteStoreService.getNoteTagNames_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.getNoteTagNames_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void SetCreateNoteAuthenticationToken(object o, object @as)
+      internal static void SetCreateNoteAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.createNote_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.createNote_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetCreateNoteNote(object o, object @as)
+      internal static void SetCreateNoteNote(object o, object value)
       {
-        ((NoteStoreService.createNote_args) o).Note = (Note) @as;
+        ((NoteStoreService.createNote_args) o).Note = (Note) value;
       }
 
-      internal static void WriteCreateNoteArgs(object o, object @as)
+      internal static void WriteCreateNoteArgs(object o, object protocol)
       {
-        ((NoteStoreService.createNote_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.createNote_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadCreateNoteResult(object o, object @as)
+      internal static void ReadCreateNoteResult(object o, object protocol)
       {
-        ((NoteStoreService.createNote_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.createNote_result) o).Read((TProtocol) protocol);
       }
 
       internal static object GetCreateNoteSuccess(object o)
@@ -87,24 +87,24 @@ namespace NoteStoreClient {
         return ((NoteStoreService.createNote_result) o).NotFoundException;
       }
 
-      internal static void SetUpdateNoteAuthenticationToken(object o, object @as)
+      internal static void SetUpdateNoteAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.updateNote_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.updateNote_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetUpdateNoteNote(object o, object @as)
+      internal static void SetUpdateNoteNote(object o, object value)
       {
-        ((NoteStoreService.updateNote_args) o).Note = (Note) @as;
+        ((NoteStoreService.updateNote_args) o).Note = (Note) value;
       }
 
-      internal static void WriteUpdateNoteArgs(object o, object @as)
+      internal static void WriteUpdateNoteArgs(object o, object protocol)
       {
-        ((NoteStoreService.updateNote_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.updateNote_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadUpdateNoteResult(object o, object @as)
+      internal static void ReadUpdateNoteResult(object o, object protocol)
       {
-        ((NoteStoreService.updateNote_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.updateNote_result) o).Read((TProtocol) protocol);
       }
 
       internal static object GetUpdateNoteSuccess(object o)
@@ -127,24 +127,24 @@ namespace NoteStoreClient {
         return ((NoteStoreService.updateNote_result) o).NotFoundException;
       }
 
-      internal static void SetDeleteNoteAuthenticationToken(object o, object @as)
+      internal static void SetDeleteNoteAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.deleteNote_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.deleteNote_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetDeleteNoteGuid(object o, object @as)
+      internal static void SetDeleteNoteGuid(object o, object value)
       {
-        ((NoteStoreService.deleteNote_args) o).Guid = (string) @as;
+        ((NoteStoreService.deleteNote_args) o).Guid = (string) value;
       }
 
-      internal static void WriteDeleteNoteArgs(object o, object @as)
+      internal static void WriteDeleteNoteArgs(object o, object protocol)
       {
-        ((NoteStoreService.deleteNote_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.deleteNote_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadDeleteNoteResult(object o, object @as)
+      internal static void ReadDeleteNoteResult(object o, object protocol)
       {
-        ((NoteStoreService.deleteNote_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.deleteNote_result) o).Read((TProtocol) protocol);
       }
 
       internal static int GetDeleteNoteSuccess(object o)
@@ -167,24 +167,24 @@ namespace NoteStoreClient {
         return ((NoteStoreService.deleteNote_result) o).NotFoundException;
       }
 
-      internal static void SetExpungeNoteAuthenticationToken(object o, object @as)
+      internal static void SetExpungeNoteAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.expungeNote_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.expungeNote_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetExpungeNoteGuid(object o, object @as)
+      internal static void SetExpungeNoteGuid(object o, object value)
       {
-        ((NoteStoreService.expungeNote_args) o).Guid = (string) @as;
+        ((NoteStoreService.expungeNote_args) o).Guid = (string) value;
       }
 
-      internal static void WriteExpungeNoteArgs(object o, object @as)
+      internal static void WriteExpungeNoteArgs(object o, object protocol)
       {
-        ((NoteStoreService.expungeNote_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.expungeNote_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadExpungeNoteResult(object o, object @as)
+      internal static void ReadExpungeNoteResult(object o, object protocol)
       {
-        ((NoteStoreService.expungeNote_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.expungeNote_result) o).Read((TProtocol) protocol);
       }
 
       internal static int GetExpungeNoteSuccess(object o)
@@ -207,9 +207,9 @@ namespace NoteStoreClient {
         return ((NoteStoreService.expungeNote_result) o).NotFoundException;
       }
 
-      internal static void ReadExpungeNotesResult(object o, object @as)
+      internal static void ReadExpungeNotesResult(object o, object protocol)
       {
-        ((NoteStoreService.expungeNotes_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.expungeNotes_result) o).Read((TProtocol) protocol);
       }
 
       internal static int GetExpungeNotesSuccess(object o)
@@ -232,19 +232,19 @@ namespace NoteStoreClient {
         return ((NoteStoreService.expungeNotes_result) o).NotFoundException;
       }
 
-      internal static void SetExpungeInactiveNotesAuthenticationToken(object o, object @as)
+      internal static void SetExpungeInactiveNotesAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.expungeInactiveNotes_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.expungeInactiveNotes_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void WriteExpungeInactiveNotesArgs(object o, object @as)
+      internal static void WriteExpungeInactiveNotesArgs(object o, object protocol)
       {
-        ((NoteStoreService.expungeInactiveNotes_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.expungeInactiveNotes_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadExpungeInactiveNotesResult(object o, object @as)
+      internal static void ReadExpungeInactiveNotesResult(object o, object protocol)
       {
-        ((NoteStoreService.expungeInactiveNotes_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.expungeInactiveNotes_result) o).Read((TProtocol) protocol);
       }
 
       internal static int GetExpungeInactiveNotesSuccess(object o)
@@ -262,29 +262,29 @@ namespace NoteStoreClient {
         return ((NoteStoreService.expungeInactiveNotes_result) o).SystemException;
       }
 
-      internal static void SetCopyNoteAuthenticationToken(object o, object @as)
+      internal static void SetCopyNoteAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.copyNote_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.copyNote_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetCopyNoteNoteGuid(object o, object @as)
+      internal static void SetCopyNoteNoteGuid(object o, object value)
       {
-        ((NoteStoreService.copyNote_args) o).NoteGuid = (string) @as;
+        ((NoteStoreService.copyNote_args) o).NoteGuid = (string) value;
       }
 
-      internal static void SetCopyNoteToNotebookGuid(object o, object @as)
+      internal static void SetCopyNoteToNotebookGuid(object o, object value)
       {
-        ((NoteStoreService.copyNote_args) o).ToNotebookGuid = (string) @as;
+        ((NoteStoreService.copyNote_args) o).ToNotebookGuid = (string) value;
       }
 
-      internal static void WriteCopyNoteArgs(object o, object @as)
+      internal static void WriteCopyNoteArgs(object o, object protocol)
       {
-        ((NoteStoreService.copyNote_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.copyNote_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadCopyNoteResult(object o, object @as)
+      internal static void ReadCopyNoteResult(object o, object protocol)
       {
-        ((NoteStoreService.copyNote_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.copyNote_result) o).Read((TProtocol) protocol);
       }
 
       internal static object GetCopyNoteSuccess(object o)
@@ -307,29 +307,29 @@ namespace NoteStoreClient {
         return ((NoteStoreService.copyNote_result) o).NotFoundException;
       }
 
-      internal static void SetListNoteVersionsAuthenticationToken(object o, object @as)
+      internal static void SetListNoteVersionsAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.listNoteVersions_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.listNoteVersions_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetListNoteVersionsNoteGuid(object o, object @as)
+      internal static void SetListNoteVersionsNoteGuid(object o, object value)
       {
-        ((NoteStoreService.listNoteVersions_args) o).NoteGuid = (string) @as;
+        ((NoteStoreService.listNoteVersions_args) o).NoteGuid = (string) value;
       }
 
-      internal static void WriteListNoteVersionsArgs(object o, object @as)
+      internal static void WriteListNoteVersionsArgs(object o, object protocol)
       {
-        ((NoteStoreService.listNoteVersions_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.listNoteVersions_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void SetGetNoteVersionAuthenticationToken(object o, object @as)
+      internal static void SetGetNoteVersionAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.getNoteVersion_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.getNoteVersion_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetGetNoteVersionNoteGuid(object o, object @as)
+      internal static void SetGetNoteVersionNoteGuid(object o, object value)
       {
-        ((NoteStoreService.getNoteVersion_args) o).NoteGuid = (string) @as;
+        ((NoteStoreService.getNoteVersion_args) o).NoteGuid = (string) value;
       }
 
       internal static void SetGetNoteVersionUpdateSequenceNum(object o, int value)
@@ -352,14 +352,14 @@ namespace NoteStoreClient {
         ((NoteStoreService.getNoteVersion_args) o).WithResourcesAlternateData = value;
       }
 
-      internal static void WriteGetNoteVersionArgs(object o, object @as)
+      internal static void WriteGetNoteVersionArgs(object o, object protocol)
       {
-        ((NoteStoreService.getNoteVersion_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.getNoteVersion_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadGetNoteVersionResult(object o, object @as)
+      internal static void ReadGetNoteVersionResult(object o, object protocol)
       {
-        ((NoteStoreService.getNoteVersion_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.getNoteVersion_result) o).Read((TProtocol) protocol);
       }
 
       internal static object GetGetNoteVersionSuccess(object o)
@@ -382,14 +382,14 @@ namespace NoteStoreClient {
         return ((NoteStoreService.getNoteVersion_result) o).NotFoundException;
       }
 
-      internal static void SetGetResourceAuthenticationToken(object o, object @as)
+      internal static void SetGetResourceAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.getResource_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.getResource_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetGetResourceGuid(object o, object @as)
+      internal static void SetGetResourceGuid(object o, object value)
       {
-        ((NoteStoreService.getResource_args) o).Guid = (string) @as;
+        ((NoteStoreService.getResource_args) o).Guid = (string) value;
       }
 
       internal static void SetGetResourceWithData(object o, bool value)
@@ -412,14 +412,14 @@ namespace NoteStoreClient {
         ((NoteStoreService.getResource_args) o).WithAlternateData = value;
       }
 
-      internal static void WriteGetResourceArgs(object o, object @as)
+      internal static void WriteGetResourceArgs(object o, object protocol)
       {
-        ((NoteStoreService.getResource_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.getResource_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadGetResourceResult(object o, object @as)
+      internal static void ReadGetResourceResult(object o, object protocol)
       {
-        ((NoteStoreService.getResource_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.getResource_result) o).Read((TProtocol) protocol);
       }
 
       internal static object GetGetResourceSuccess(object o)
@@ -442,24 +442,24 @@ namespace NoteStoreClient {
         return ((NoteStoreService.getResource_result) o).NotFoundException;
       }
 
-      internal static void SetUpdateResourceAuthenticationToken(object o, object @as)
+      internal static void SetUpdateResourceAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.updateResource_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.updateResource_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetUpdateResourceResource(object o, object @as)
+      internal static void SetUpdateResourceResource(object o, object value)
       {
-        ((NoteStoreService.updateResource_args) o).Resource = (Resource) @as;
+        ((NoteStoreService.updateResource_args) o).Resource = (Resource) value;
       }
 
-      internal static void WriteUpdateResourceArgs(object o, object @as)
+      internal static void WriteUpdateResourceArgs(object o, object protocol)
       {
-        ((NoteStoreService.updateResource_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.updateResource_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadUpdateResourceResult(object o, object @as)
+      internal static void ReadUpdateResourceResult(object o, object protocol)
       {
-        ((NoteStoreService.updateResource_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.updateResource_result) o).Read((TProtocol) protocol);
       }
 
       internal static int GetUpdateResourceSuccess(object o)
@@ -482,24 +482,24 @@ namespace NoteStoreClient {
         return ((NoteStoreService.updateResource_result) o).NotFoundException;
       }
 
-      internal static void SetGetResourceDataAuthenticationToken(object o, object @as)
+      internal static void SetGetResourceDataAuthenticationToken(object o, object value)
       {
-        ((NoteStoreService.getResourceData_args) o).AuthenticationToken = (string) @as;
+        ((NoteStoreService.getResourceData_args) o).AuthenticationToken = (string) value;
       }
 
-      internal static void SetGetResourceDataGuid(object o, object @as)
+      internal static void SetGetResourceDataGuid(object o, object value)
       {
-        ((NoteStoreService.getResourceData_args) o).Guid = (string) @as;
+        ((NoteStoreService.getResourceData_args) o).Guid = (string) value;
       }
 
-      internal static void WriteGetResourceDataArgs(object o, object @as)
+      internal static void WriteGetResourceDataArgs(object o, object protocol)
       {
-        ((NoteStoreService.getResourceData_args) o).Write((TProtocol) @as);
+        ((NoteStoreService.getResourceData_args) o).Write((TProtocol) protocol);
       }
 
-      internal static void ReadGetResourceDataResult(object o, object @as)
+      internal static void ReadGetResourceDataResult(object o, object protocol)
       {
-        ((NoteStoreService.getResourceData_result) o).Read((TProtocol) @as);
+        ((NoteStoreService.getResourceData_result) o).Read((TProtocol) protocol);
       }
 
       internal static object GetGetResourceDataSuccess(object o)

@@ -80,7 +80,7 @@ namespace NoteStoreClient
             /// stores.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static int InvokeCreateSearch2(object handler, object authenticationToken, object search)
+            internal static int InvokeUpdateSearch(object handler, object authenticationToken, object search)
             {
                 // The handler must implement NoteStoreService.INoteStore. Any other object throws
                 // InvalidCastException before UpdateSearch runs.

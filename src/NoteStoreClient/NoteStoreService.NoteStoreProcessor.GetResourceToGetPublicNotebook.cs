@@ -49,7 +49,7 @@ namespace NoteStoreClient
       internal static object GetUpdateResourceResource(object o) { return ((updateResource_args)o).Resource; }
 
       [MethodImpl(MethodImplOptions.NoInlining)]
-      internal static int InvokeGetResource(object o, object authenticationToken, object resource) { return ((INoteStore)o).updateResource((string)authenticationToken, (Ever2One.Evernote.EDAM.Type.Resource)resource); }
+      internal static int InvokeUpdateResource(object o, object authenticationToken, object resource) { return ((INoteStore)o).updateResource((string)authenticationToken, (Ever2One.Evernote.EDAM.Type.Resource)resource); }
 
       /// <summary>
       /// Takes int rather than object, matching the int the updateResource handler returns, so no

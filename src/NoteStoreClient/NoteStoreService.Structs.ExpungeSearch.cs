@@ -89,9 +89,9 @@ namespace NoteStoreClient {
                         SkipValue(iprot, field.Type);
                         break;
                     }
-                    ReadFieldEnd3(iprot);
+                    ReadFieldEnd(iprot);
                 }
-                ReadStructEnd2(iprot);
+                ReadStructEnd(iprot);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -110,7 +110,7 @@ namespace NoteStoreClient {
                     field.ID = (short)1;
                     WriteFieldHeader(oprot, field);
                     WriteStringValue(oprot, authenticationToken);
-                    WriteFieldEnd2(oprot);
+                    WriteFieldEnd(oprot);
                 }
                 if (guid != null && __isset.guid) {
                     field.Name = Strings.StringTable.sLAt8aaXx(24774);
@@ -118,12 +118,12 @@ namespace NoteStoreClient {
                     field.ID = (short)2;
                     WriteFieldHeader(oprot, field);
                     WriteStringValue(oprot, guid);
-                    WriteFieldEnd2(oprot);
+                    WriteFieldEnd(oprot);
                 }
                 // The stop marker ends the field list. A reader loops until it sees it, as Read
                 // below does, so leaving it out makes the receiver read past the struct.
-                WriteFieldStop3(oprot);
-                WriteStructEnd2(oprot);
+                WriteFieldStop(oprot);
+                WriteStructEnd(oprot);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,12 +179,12 @@ namespace NoteStoreClient {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void ReadFieldEnd3(object o) {
+            internal static void ReadFieldEnd(object o) {
                 ((TProtocol)o).ReadFieldEnd();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void ReadStructEnd2(object o) {
+            internal static void ReadStructEnd(object o) {
                 ((TProtocol)o).ReadStructEnd();
             }
 
@@ -207,17 +207,17 @@ namespace NoteStoreClient {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void WriteFieldEnd2(object o) {
+            internal static void WriteFieldEnd(object o) {
                 ((TProtocol)o).WriteFieldEnd();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void WriteFieldStop3(object o) {
+            internal static void WriteFieldStop(object o) {
                 ((TProtocol)o).WriteFieldStop();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void WriteStructEnd2(object o) {
+            internal static void WriteStructEnd(object o) {
                 ((TProtocol)o).WriteStructEnd();
             }
 
@@ -346,7 +346,7 @@ namespace NoteStoreClient {
                     case 2:
                         if (field.Type == TType.Struct) {
                             systemException = new Ever2One.Evernote.EDAM.Error.EDAMSystemException();
-                            rXMGJxaAKgoeVl5NE5c(systemException, iprot);
+                            ReadSystemException(systemException, iprot);
                             __isset.systemException = true;
                         } else {
                             SkipValue(iprot, field.Type);
@@ -355,7 +355,7 @@ namespace NoteStoreClient {
                     case 3:
                         if (field.Type == TType.Struct) {
                             notFoundException = new Ever2One.Evernote.EDAM.Error.EDAMNotFoundException();
-                            qit787a9ZUdSGruYBT4(notFoundException, iprot);
+                            ReadNotFoundException(notFoundException, iprot);
                             __isset.notFoundException = true;
                         } else {
                             SkipValue(iprot, field.Type);
@@ -367,15 +367,15 @@ namespace NoteStoreClient {
                         SkipValue(iprot, field.Type);
                         break;
                     }
-                    SXW8H0ach8yk5XQKZc6(iprot);
+                    ReadFieldEnd(iprot);
                 }
-                QaSSAla56mAj0JrVrrx(iprot);
+                ReadStructEnd(iprot);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void Write(TProtocol oprot) {
                 TStruct struc = new TStruct(Strings.StringTable.sLAt8aaXx(24898));
-                yKwTTPajhFQd6VE0rjU(oprot, struc);
+                WriteStructHeader(oprot, struc);
                 TField field = new TField();
                 // The else-if chain writes at most one field, so a result carries either the
                 // return value or one exception. If several flags are set, success wins, then
@@ -386,56 +386,56 @@ namespace NoteStoreClient {
                     // rather than an exception.
                     field.Type = TType.I32;
                     field.ID = (short)0;
-                    WPhVL8a3enTXWahFJ2D(oprot, field);
-                    L4J281aUfdfGDRGj2UE(oprot, success);
-                    lfxRecaC5aQf9rejoDR(oprot);
+                    WriteFieldHeader(oprot, field);
+                    WriteI32Value(oprot, success);
+                    WriteFieldEnd(oprot);
                 } else if (__isset.userException) {
                     if (userException != null) {
                         field.Name = Strings.StringTable.sLAt8aaXx(24960);
                         field.Type = TType.Struct;
                         field.ID = (short)1;
-                        WPhVL8a3enTXWahFJ2D(oprot, field);
-                        c3iRvNagxVVSnBcncAW(userException, oprot);
-                        lfxRecaC5aQf9rejoDR(oprot);
+                        WriteFieldHeader(oprot, field);
+                        WriteUserException(userException, oprot);
+                        WriteFieldEnd(oprot);
                     }
                 } else if (__isset.systemException) {
                     if (systemException != null) {
                         field.Name = Strings.StringTable.sLAt8aaXx(24990);
                         field.Type = TType.Struct;
                         field.ID = (short)2;
-                        WPhVL8a3enTXWahFJ2D(oprot, field);
-                        rp(systemException, oprot);
-                        lfxRecaC5aQf9rejoDR(oprot);
+                        WriteFieldHeader(oprot, field);
+                        WriteSystemException(systemException, oprot);
+                        WriteFieldEnd(oprot);
                     }
                 } else if (__isset.notFoundException) {
                     if (notFoundException != null) {
                         field.Name = Strings.StringTable.sLAt8aaXx(25024);
                         field.Type = TType.Struct;
                         field.ID = (short)3;
-                        WPhVL8a3enTXWahFJ2D(oprot, field);
-                        wo414aauuajy197LWnq(notFoundException, oprot);
-                        lfxRecaC5aQf9rejoDR(oprot);
+                        WriteFieldHeader(oprot, field);
+                        WriteNotFoundException(notFoundException, oprot);
+                        WriteFieldEnd(oprot);
                     }
                 }
-                IBgimAaE9hZZoy15J4Z(oprot);
-                NO5RIMal7Fqn5bd4INU(oprot);
+                WriteFieldStop(oprot);
+                WriteStructEnd(oprot);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public override string ToString() {
                 StringBuilder __sb = new StringBuilder(Strings.StringTable.sLAt8aaXx(25062));
-                vueVn2a1r5NYb6dlrO9(__sb, Strings.StringTable.sLAt8aaXx(25108));
+                AppendText(__sb, Strings.StringTable.sLAt8aaXx(25108));
                 // Printed even when no value was read, in which case it shows the default 0.
-                a1UOETaR3THHig6TkPY(__sb, success);
-                vueVn2a1r5NYb6dlrO9(__sb, Strings.StringTable.sLAt8aaXx(25130));
+                AppendInt(__sb, success);
+                AppendText(__sb, Strings.StringTable.sLAt8aaXx(25130));
                 // A null exception is printed as fixed text from the string table instead of
                 // calling ToString on null.
-                vueVn2a1r5NYb6dlrO9(__sb, userException == null ? Strings.StringTable.sLAt8aaXx(25166) : userException.ToString());
-                vueVn2a1r5NYb6dlrO9(__sb, Strings.StringTable.sLAt8aaXx(25182));
-                vueVn2a1r5NYb6dlrO9(__sb, systemException == null ? Strings.StringTable.sLAt8aaXx(25222) : systemException.ToString());
-                vueVn2a1r5NYb6dlrO9(__sb, Strings.StringTable.sLAt8aaXx(25238));
-                vueVn2a1r5NYb6dlrO9(__sb, notFoundException == null ? Strings.StringTable.sLAt8aaXx(25282) : notFoundException.ToString());
-                vueVn2a1r5NYb6dlrO9(__sb, Strings.StringTable.sLAt8aaXx(25298));
+                AppendText(__sb, userException == null ? Strings.StringTable.sLAt8aaXx(25166) : userException.ToString());
+                AppendText(__sb, Strings.StringTable.sLAt8aaXx(25182));
+                AppendText(__sb, systemException == null ? Strings.StringTable.sLAt8aaXx(25222) : systemException.ToString());
+                AppendText(__sb, Strings.StringTable.sLAt8aaXx(25238));
+                AppendText(__sb, notFoundException == null ? Strings.StringTable.sLAt8aaXx(25282) : notFoundException.ToString());
+                AppendText(__sb, Strings.StringTable.sLAt8aaXx(25298));
                 return __sb.ToString();
             }
 
@@ -492,77 +492,77 @@ namespace NoteStoreClient {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void rXMGJxaAKgoeVl5NE5c(object o, object a) {
+            internal static void ReadSystemException(object o, object a) {
                 ((Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((TProtocol)a);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void qit787a9ZUdSGruYBT4(object o, object a) {
+            internal static void ReadNotFoundException(object o, object a) {
                 ((Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((TProtocol)a);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void SXW8H0ach8yk5XQKZc6(object o) {
+            internal static void ReadFieldEnd(object o) {
                 ((TProtocol)o).ReadFieldEnd();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void QaSSAla56mAj0JrVrrx(object o) {
+            internal static void ReadStructEnd(object o) {
                 ((TProtocol)o).ReadStructEnd();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void yKwTTPajhFQd6VE0rjU(object o, TStruct struc) {
+            internal static void WriteStructHeader(object o, TStruct struc) {
                 ((TProtocol)o).WriteStructBegin(struc);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void WPhVL8a3enTXWahFJ2D(object o, TField field) {
+            internal static void WriteFieldHeader(object o, TField field) {
                 ((TProtocol)o).WriteFieldBegin(field);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void L4J281aUfdfGDRGj2UE(object o, int a) {
+            internal static void WriteI32Value(object o, int a) {
                 ((TProtocol)o).WriteI32(a);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void lfxRecaC5aQf9rejoDR(object o) {
+            internal static void WriteFieldEnd(object o) {
                 ((TProtocol)o).WriteFieldEnd();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void c3iRvNagxVVSnBcncAW(object o, object a) {
+            internal static void WriteUserException(object o, object a) {
                 ((Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Write((TProtocol)a);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void rp(object o, object a) {
+            internal static void WriteSystemException(object o, object a) {
                 ((Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Write((TProtocol)a);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void wo414aauuajy197LWnq(object o, object a) {
+            internal static void WriteNotFoundException(object o, object a) {
                 ((Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Write((TProtocol)a);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void IBgimAaE9hZZoy15J4Z(object o) {
+            internal static void WriteFieldStop(object o) {
                 ((TProtocol)o).WriteFieldStop();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static void NO5RIMal7Fqn5bd4INU(object o) {
+            internal static void WriteStructEnd(object o) {
                 ((TProtocol)o).WriteStructEnd();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static object vueVn2a1r5NYb6dlrO9(object o, object a) {
+            internal static object AppendText(object o, object a) {
                 return ((StringBuilder)o).Append((string)a);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static object a1UOETaR3THHig6TkPY(object o, int a) {
+            internal static object AppendInt(object o, int a) {
                 return ((StringBuilder)o).Append(a);
             }
         }

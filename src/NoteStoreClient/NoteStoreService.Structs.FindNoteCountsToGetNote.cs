@@ -195,7 +195,7 @@ public partial class NoteStoreService {
           field.Type = TType.Struct;
           field.ID = 2;
           WriteFieldStart(oprot, field);
-          oIJAWFT7mGF1UJowlax(systemException, oprot);
+          WriteSystemException(systemException, oprot);
           WriteFieldFooter(oprot);
         }
       }
@@ -211,7 +211,7 @@ public partial class NoteStoreService {
           WriteFieldFooter(oprot);
         }
       }
-      WriteFieldStop5(oprot);
+      WriteFieldStop(oprot);
       WriteStructClose(oprot);
     }
 
@@ -324,7 +324,7 @@ public partial class NoteStoreService {
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static void oIJAWFT7mGF1UJowlax(object value, object protocol)
+    internal static void WriteSystemException(object value, object protocol)
     {
       ((Ever2One.Evernote.EDAM.Error.EDAMSystemException)value).Write((TProtocol)protocol);
     }
@@ -336,7 +336,7 @@ public partial class NoteStoreService {
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static void WriteFieldStop5(object protocol)
+    internal static void WriteFieldStop(object protocol)
     {
       ((TProtocol)protocol).WriteFieldStop();
     }

@@ -136,15 +136,15 @@ namespace NoteStoreClient
 			{
 				TStruct o = new TStruct("getAds_result");
 				WriteStructBeginTo(oprot, o);
-				TField @as = default(TField);
+				TField field = default(TField);
 				if (__isset.success)
 				{
 					if (success != null)
 					{
-						@as.Name = "success";
-						@as.Type = TType.List;
-						@as.ID = 0;
-						WriteFieldBeginTo(oprot, @as);
+						field.Name = "success";
+						field.Type = TType.List;
+						field.ID = 0;
+						WriteFieldBeginTo(oprot, field);
 						WriteListBeginTo(oprot, new TList(TType.Struct, GetAdCount(success)));
 						foreach (Ad ad in success)
 						{
@@ -158,10 +158,10 @@ namespace NoteStoreClient
 				{
 					if (userException != null)
 					{
-						@as.Name = "userException";
-						@as.Type = TType.Struct;
-						@as.ID = 1;
-						WriteFieldBeginTo(oprot, @as);
+						field.Name = "userException";
+						field.Type = TType.Struct;
+						field.ID = 1;
+						WriteFieldBeginTo(oprot, field);
 						WriteUserException(userException, oprot);
 						WriteFieldEndTo(oprot);
 					}
@@ -170,10 +170,10 @@ namespace NoteStoreClient
 				{
 					if (systemException != null)
 					{
-						@as.Name = "systemException";
-						@as.Type = TType.Struct;
-						@as.ID = 2;
-						WriteFieldBeginTo(oprot, @as);
+						field.Name = "systemException";
+						field.Type = TType.Struct;
+						field.ID = 2;
+						WriteFieldBeginTo(oprot, field);
 						WriteSystemException(systemException, oprot);
 						WriteFieldEndTo(oprot);
 					}
@@ -205,9 +205,9 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void ReadAd(object o, object @as)
+			internal static void ReadAd(object o, object protocol)
 			{
-				((Ad)o).Read((TProtocol)@as);
+				((Ad)o).Read((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -217,23 +217,23 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void SkipField(object o, TType @as)
+			internal static void SkipField(object o, TType type)
 			{
 				// Skip consumes the whole value of the given type, nested contents included, so
 				// the next read starts at a field header.
-				TProtocolUtil.Skip((TProtocol)o, @as);
+				TProtocolUtil.Skip((TProtocol)o, type);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void ReadUserException(object o, object @as)
+			internal static void ReadUserException(object o, object protocol)
 			{
-				((EDAMUserException)o).Read((TProtocol)@as);
+				((EDAMUserException)o).Read((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void ReadSystemException(object o, object @as)
+			internal static void ReadSystemException(object o, object protocol)
 			{
-				((EDAMSystemException)o).Read((TProtocol)@as);
+				((EDAMSystemException)o).Read((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -249,15 +249,15 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteStructBeginTo(object o, TStruct @as)
+			internal static void WriteStructBeginTo(object o, TStruct struc)
 			{
-				((TProtocol)o).WriteStructBegin(@as);
+				((TProtocol)o).WriteStructBegin(struc);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteFieldBeginTo(object o, TField @as)
+			internal static void WriteFieldBeginTo(object o, TField field)
 			{
-				((TProtocol)o).WriteFieldBegin(@as);
+				((TProtocol)o).WriteFieldBegin(field);
 			}
 
 			/// <summary>
@@ -271,15 +271,15 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteListBeginTo(object o, TList @as)
+			internal static void WriteListBeginTo(object o, TList list)
 			{
-				((TProtocol)o).WriteListBegin(@as);
+				((TProtocol)o).WriteListBegin(list);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteAd(object o, object @as)
+			internal static void WriteAd(object o, object protocol)
 			{
-				((Ad)o).Write((TProtocol)@as);
+				((Ad)o).Write((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -295,15 +295,15 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteUserException(object o, object @as)
+			internal static void WriteUserException(object o, object protocol)
 			{
-				((EDAMUserException)o).Write((TProtocol)@as);
+				((EDAMUserException)o).Write((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteSystemException(object o, object @as)
+			internal static void WriteSystemException(object o, object protocol)
 			{
-				((EDAMSystemException)o).Write((TProtocol)@as);
+				((EDAMSystemException)o).Write((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -319,18 +319,18 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static object AppendStringValue(object o, object @as)
+			internal static object AppendStringValue(object o, object value)
 			{
 				// Appending a null string adds nothing, so a missing value leaves no text.
-				return ((StringBuilder)o).Append((string)@as);
+				return ((StringBuilder)o).Append((string)value);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static object AppendObjectValue(object o, object @as)
+			internal static object AppendObjectValue(object o, object value)
 			{
 				// The object overload appends the argument's ToString() result, and appends
 				// nothing for null.
-				return ((StringBuilder)o).Append(@as);
+				return ((StringBuilder)o).Append(value);
 			}
 
 			/// <summary>
@@ -422,10 +422,10 @@ namespace NoteStoreClient
 				{
 					return;
 				}
-				ylJZVxNIC3AHwsaPdxE(iprot);
+				ReadStructBeginFrom(iprot);
 				while (true)
 				{
-					TField field = faFdXjNmaRut2aMoxcf(iprot);
+					TField field = ReadFieldBeginFrom(iprot);
 					if (field.Type == TType.Stop)
 					{
 						break;
@@ -440,46 +440,46 @@ namespace NoteStoreClient
 							// Each occurrence gets a fresh Ad, so a repeated field replaces the
 							// earlier value instead of merging into it.
 							success = new Ad();
-							xy(success, iprot);
+							ReadAd(success, iprot);
 							__isset.success = true;
 						}
 						else
 						{
-							xz(iprot, field.Type);
+							SkipField(iprot, field.Type);
 						}
 						break;
 					case 1:
 						if (field.Type == TType.Struct)
 						{
 							userException = new EDAMUserException();
-							prVgKRNyi40WfZJDFCb(userException, iprot);
+							ReadUserException(userException, iprot);
 							__isset.userException = true;
 						}
 						else
 						{
-							xz(iprot, field.Type);
+							SkipField(iprot, field.Type);
 						}
 						break;
 					case 2:
 						if (field.Type == TType.Struct)
 						{
 							systemException = new EDAMSystemException();
-							TFRJ1YNOCsPVkux9yOg(systemException, iprot);
+							ReadSystemException(systemException, iprot);
 							__isset.systemException = true;
 						}
 						else
 						{
-							xz(iprot, field.Type);
+							SkipField(iprot, field.Type);
 						}
 						break;
 					// Unknown field IDs land here, so a reply carrying extra fields still decodes.
 					default:
-						xz(iprot, field.Type);
+						SkipField(iprot, field.Type);
 						break;
 					}
-					Ny1utkN0kMf7gZTGUiy(iprot);
+					ReadFieldEndFrom(iprot);
 				}
-				GG4paINrYhsOoxiqpZr(iprot);
+				ReadStructEndFrom(iprot);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -487,15 +487,15 @@ namespace NoteStoreClient
 			{
 				TStruct o = new TStruct("getRandomAd_result");
 				oprot.WriteStructBegin(o);
-				TField @as = default(TField);
+				TField field = default(TField);
 				if (__isset.success)
 				{
 					if (success != null)
 					{
-						@as.Name = "success";
-						@as.Type = TType.Struct;
-						@as.ID = 0;
-						oprot.WriteFieldBegin(@as);
+						field.Name = "success";
+						field.Type = TType.Struct;
+						field.ID = 0;
+						oprot.WriteFieldBegin(field);
 						success.Write(oprot);
 						oprot.WriteFieldEnd();
 					}
@@ -504,10 +504,10 @@ namespace NoteStoreClient
 				{
 					if (userException != null)
 					{
-						@as.Name = "userException";
-						@as.Type = TType.Struct;
-						@as.ID = 1;
-						oprot.WriteFieldBegin(@as);
+						field.Name = "userException";
+						field.Type = TType.Struct;
+						field.ID = 1;
+						oprot.WriteFieldBegin(field);
 						userException.Write(oprot);
 						oprot.WriteFieldEnd();
 					}
@@ -516,10 +516,10 @@ namespace NoteStoreClient
 				{
 					if (systemException != null)
 					{
-						@as.Name = "systemException";
-						@as.Type = TType.Struct;
-						@as.ID = 2;
-						oprot.WriteFieldBegin(@as);
+						field.Name = "systemException";
+						field.Type = TType.Struct;
+						field.ID = 2;
+						oprot.WriteFieldBegin(field);
 						systemException.Write(oprot);
 						oprot.WriteFieldEnd();
 					}
@@ -539,49 +539,49 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static TStruct ylJZVxNIC3AHwsaPdxE(object o)
+			internal static TStruct ReadStructBeginFrom(object o)
 			{
 				return ((TProtocol)o).ReadStructBegin();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static TField faFdXjNmaRut2aMoxcf(object o)
+			internal static TField ReadFieldBeginFrom(object o)
 			{
 				return ((TProtocol)o).ReadFieldBegin();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void xy(object o, object @as)
+			internal static void ReadAd(object o, object protocol)
 			{
-				((Ad)o).Read((TProtocol)@as);
+				((Ad)o).Read((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void xz(object o, TType @as)
+			internal static void SkipField(object o, TType type)
 			{
-				TProtocolUtil.Skip((TProtocol)o, @as);
+				TProtocolUtil.Skip((TProtocol)o, type);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void prVgKRNyi40WfZJDFCb(object o, object @as)
+			internal static void ReadUserException(object o, object protocol)
 			{
-				((EDAMUserException)o).Read((TProtocol)@as);
+				((EDAMUserException)o).Read((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void TFRJ1YNOCsPVkux9yOg(object o, object @as)
+			internal static void ReadSystemException(object o, object protocol)
 			{
-				((EDAMSystemException)o).Read((TProtocol)@as);
+				((EDAMSystemException)o).Read((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void Ny1utkN0kMf7gZTGUiy(object o)
+			internal static void ReadFieldEndFrom(object o)
 			{
 				((TProtocol)o).ReadFieldEnd();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void GG4paINrYhsOoxiqpZr(object o)
+			internal static void ReadStructEndFrom(object o)
 			{
 				((TProtocol)o).ReadStructEnd();
 			}
@@ -712,25 +712,25 @@ namespace NoteStoreClient
 				WriteStructBeginTo(oprot, o);
 				// One TField is reused for both fields. Each block sets Name, Type and ID before
 				// writing, so nothing carries over from the previous field.
-				TField @as = default(TField);
+				TField field = default(TField);
 				// A field is written only when its flag is set and its value is non-null, so
 				// setting a property to null sends nothing. The reader then leaves that field and
 				// its flag unset.
 				if (authenticationToken != null && __isset.authenticationToken)
 				{
-					@as.Name = Strings.StringTable.sLAt8aaXx(42538);
-					@as.Type = TType.String;
-					@as.ID = 1;
-					WriteFieldBeginTo(oprot, @as);
+					field.Name = Strings.StringTable.sLAt8aaXx(42538);
+					field.Type = TType.String;
+					field.ID = 1;
+					WriteFieldBeginTo(oprot, field);
 					WriteStringTo(oprot, authenticationToken);
 					WriteFieldEndTo(oprot);
 				}
 				if (adParameters != null && __isset.adParameters)
 				{
-					@as.Name = Strings.StringTable.sLAt8aaXx(42580);
-					@as.Type = TType.Struct;
-					@as.ID = 2;
-					WriteFieldBeginTo(oprot, @as);
+					field.Name = Strings.StringTable.sLAt8aaXx(42580);
+					field.Type = TType.Struct;
+					field.ID = 2;
+					WriteFieldBeginTo(oprot, field);
 					WriteAdParameters(adParameters, oprot);
 					WriteFieldEndTo(oprot);
 				}
@@ -779,15 +779,15 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void SkipField(object o, TType @as)
+			internal static void SkipField(object o, TType type)
 			{
-				TProtocolUtil.Skip((TProtocol)o, @as);
+				TProtocolUtil.Skip((TProtocol)o, type);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void ReadAdParameters(object o, object @as)
+			internal static void ReadAdParameters(object o, object protocol)
 			{
-				((AdParameters)o).Read((TProtocol)@as);
+				((AdParameters)o).Read((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -803,21 +803,21 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteStructBeginTo(object o, TStruct @as)
+			internal static void WriteStructBeginTo(object o, TStruct struc)
 			{
-				((TProtocol)o).WriteStructBegin(@as);
+				((TProtocol)o).WriteStructBegin(struc);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteFieldBeginTo(object o, TField @as)
+			internal static void WriteFieldBeginTo(object o, TField field)
 			{
-				((TProtocol)o).WriteFieldBegin(@as);
+				((TProtocol)o).WriteFieldBegin(field);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteStringTo(object o, object @as)
+			internal static void WriteStringTo(object o, object value)
 			{
-				((TProtocol)o).WriteString((string)@as);
+				((TProtocol)o).WriteString((string)value);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -827,9 +827,9 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void WriteAdParameters(object o, object @as)
+			internal static void WriteAdParameters(object o, object protocol)
 			{
-				((AdParameters)o).Write((TProtocol)@as);
+				((AdParameters)o).Write((TProtocol)protocol);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -845,9 +845,9 @@ namespace NoteStoreClient
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static object AppendText(object o, object @as)
+			internal static object AppendText(object o, object value)
 			{
-				return ((StringBuilder)o).Append((string)@as);
+				return ((StringBuilder)o).Append((string)value);
 			}
 		}
 	}

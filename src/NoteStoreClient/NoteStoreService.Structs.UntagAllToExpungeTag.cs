@@ -145,8 +145,8 @@ namespace NoteStoreClient
             oprot.WriteFieldEnd();
           }
         }
-        WriteFieldStop8(oprot);
-        WriteStructEnd5(oprot);
+        WriteFieldStop(oprot);
+        WriteStructEnd(oprot);
       }
 
       #region Isset struct
@@ -163,24 +163,24 @@ namespace NoteStoreClient
       #endregion
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteSystemException(object o, object @as) {
-        ((Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Write((TProtocol)@as);
+      internal static void WriteSystemException(object o, object protocol) {
+        ((Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Write((TProtocol)protocol);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteNotFoundException(object o, object @as) {
-        ((Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Write((TProtocol)@as);
+      internal static void WriteNotFoundException(object o, object protocol) {
+        ((Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Write((TProtocol)protocol);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteFieldStop8(object o) {
+      internal static void WriteFieldStop(object o) {
         ((TProtocol)o).WriteFieldStop();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteStructEnd5(object o) {
+      internal static void WriteStructEnd(object o) {
         ((TProtocol)o).WriteStructEnd();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static object AppendString(object o, object @as) {
-        return ((StringBuilder)o).Append((string)@as);
+      internal static object AppendString(object o, object value) {
+        return ((StringBuilder)o).Append((string)value);
       }
     }
     [Serializable]
@@ -241,18 +241,18 @@ namespace NoteStoreClient
       public void Read (TProtocol iprot)
       {
         TField field;
-        // If this check returns false, Read returns before ReadStructBegin2 and consumes nothing.
+        // If this check returns false, Read returns before ReadStructHeader and consumes nothing.
         // Fields keep their earlier values and the protocol stays at the start of the struct.
         if (!Strings.StringTable.HJIix0jGm(592))
         {
           return;
         }
-        ReadStructBegin2(iprot);
+        ReadStructHeader(iprot);
         while (true)
         {
-          field = ReadFieldBegin2(iprot);
+          field = ReadFieldHeader(iprot);
           // The stop marker ends the struct and has no field end of its own, so the loop breaks
-          // before ReadFieldEnd4.
+          // before ReadFieldEnd.
           if (field.Type == TType.Stop) {
             break;
           }
@@ -262,7 +262,7 @@ namespace NoteStoreClient
               // A known ID with an unexpected wire type is skipped rather than misread, and its
               // isset flag stays false.
               if (field.Type == TType.String) {
-                this.authenticationToken = (string)ReadString2(iprot);
+                this.authenticationToken = (string)ReadStringValue(iprot);
                 this.__isset.authenticationToken = true;
               } else {
                 SkipField(iprot, field.Type);
@@ -270,7 +270,7 @@ namespace NoteStoreClient
               break;
             case 2:
               if (field.Type == TType.String) {
-                this.guid = (string)ReadString2(iprot);
+                this.guid = (string)ReadStringValue(iprot);
                 this.__isset.guid = true;
               } else {
                 SkipField(iprot, field.Type);
@@ -282,10 +282,10 @@ namespace NoteStoreClient
               SkipField(iprot, field.Type);
               break;
           }
-          // Every field other than stop must be closed before the next ReadFieldBegin2.
-          ReadFieldEnd4(iprot);
+          // Every field other than stop must be closed before the next ReadFieldHeader.
+          ReadFieldEnd(iprot);
         }
-        ReadStructEnd3(iprot);
+        ReadStructEnd(iprot);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -298,9 +298,9 @@ namespace NoteStoreClient
           return;
         }
         TStruct struc = new TStruct(Strings.StringTable.sLAt8aaXx(21858));
-        WriteStructBegin2(oprot, struc);
+        WriteStructHeader(oprot, struc);
         // One TField is reused for every field, so Name, Type and ID must all be set again before
-        // each WriteFieldBegin2.
+        // each WriteFieldHeader.
         TField field = new TField();
         // A field is sent only when it is both set and non-null. Assigning null through the
         // property still marks it set, but it is left out.
@@ -310,20 +310,20 @@ namespace NoteStoreClient
           // Field IDs 1 and 2 must match the cases in Read. The binary protocol carries only the
           // ID and the type on the wire, not the name.
           field.ID = 1;
-          WriteFieldBegin2(oprot, field);
+          WriteFieldHeader(oprot, field);
           WriteStringValue(oprot, this.authenticationToken);
-          WriteFieldEnd3(oprot);
+          WriteFieldEnd(oprot);
         }
         if (this.guid != null && __isset.guid) {
           field.Name = Strings.StringTable.sLAt8aaXx(21934);
           field.Type = TType.String;
           field.ID = 2;
-          WriteFieldBegin2(oprot, field);
+          WriteFieldHeader(oprot, field);
           WriteStringValue(oprot, this.guid);
-          WriteFieldEnd3(oprot);
+          WriteFieldEnd(oprot);
         }
-        WriteFieldStop4(oprot);
-        WriteStructEnd3(oprot);
+        WriteFieldStop(oprot);
+        WriteStructEnd(oprot);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -345,56 +345,56 @@ namespace NoteStoreClient
         Diagnostics.InitGuard.Initialize();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static TStruct ReadStructBegin2(object o) {
+      internal static TStruct ReadStructHeader(object o) {
         return ((TProtocol)o).ReadStructBegin();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static TField ReadFieldBegin2(object o) {
+      internal static TField ReadFieldHeader(object o) {
         return ((TProtocol)o).ReadFieldBegin();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static object ReadString2(object o) {
+      internal static object ReadStringValue(object o) {
         return ((TProtocol)o).ReadString();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void SkipField(object o, TType @as) {
-        TProtocolUtil.Skip((TProtocol)o, @as);
+      internal static void SkipField(object o, TType type) {
+        TProtocolUtil.Skip((TProtocol)o, type);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void ReadFieldEnd4(object o) {
+      internal static void ReadFieldEnd(object o) {
         ((TProtocol)o).ReadFieldEnd();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void ReadStructEnd3(object o) {
+      internal static void ReadStructEnd(object o) {
         ((TProtocol)o).ReadStructEnd();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteStructBegin2(object o, TStruct @as) {
-        ((TProtocol)o).WriteStructBegin(@as);
+      internal static void WriteStructHeader(object o, TStruct struc) {
+        ((TProtocol)o).WriteStructBegin(struc);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteFieldBegin2(object o, TField @as) {
-        ((TProtocol)o).WriteFieldBegin(@as);
+      internal static void WriteFieldHeader(object o, TField field) {
+        ((TProtocol)o).WriteFieldBegin(field);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteStringValue(object o, object @as) {
-        ((TProtocol)o).WriteString((string)@as);
+      internal static void WriteStringValue(object o, object value) {
+        ((TProtocol)o).WriteString((string)value);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteFieldEnd3(object o) {
+      internal static void WriteFieldEnd(object o) {
         ((TProtocol)o).WriteFieldEnd();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteFieldStop4(object o) {
+      internal static void WriteFieldStop(object o) {
         ((TProtocol)o).WriteFieldStop();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void WriteStructEnd3(object o) {
+      internal static void WriteStructEnd(object o) {
         ((TProtocol)o).WriteStructEnd();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static object AppendString(object o, object @as) {
-        return ((StringBuilder)o).Append((string)@as);
+      internal static object AppendString(object o, object value) {
+        return ((StringBuilder)o).Append((string)value);
       }
 
     }
@@ -480,10 +480,10 @@ namespace NoteStoreClient
         {
           return;
         }
-        k4o2bM4QNTLLvy3pZoR(iprot);
+        ReadStructHeader(iprot);
         while (true)
         {
-          field = s5yZvW4xQbde6Xihsy1(iprot);
+          field = ReadFieldHeader(iprot);
           if (field.Type == TType.Stop) {
             break;
           }
@@ -493,10 +493,10 @@ namespace NoteStoreClient
             // use the __isset flags to learn which of them arrived.
             case 0:
               if (field.Type == TType.I32) {
-                this.success = e2flLK4XJOK7VpSrvr7(iprot);
+                this.success = ReadI32Value(iprot);
                 this.__isset.success = true;
               } else {
-                hDmCRw4faqHSPlU4Bwg(iprot, field.Type);
+                SkipField(iprot, field.Type);
               }
               break;
             case 1:
@@ -504,37 +504,37 @@ namespace NoteStoreClient
                 // A new exception object is created for each occurrence, so a repeated field
                 // replaces the earlier one instead of merging into it.
                 this.userException = new EDAMUserException();
-                qf(this.userException, iprot);
+                ReadUserException(this.userException, iprot);
                 this.__isset.userException = true;
               } else {
-                hDmCRw4faqHSPlU4Bwg(iprot, field.Type);
+                SkipField(iprot, field.Type);
               }
               break;
             case 2:
               if (field.Type == TType.Struct) {
                 this.systemException = new EDAMSystemException();
-                C7BxXn4pw3SjjEEqlFY(this.systemException, iprot);
+                ReadSystemException(this.systemException, iprot);
                 this.__isset.systemException = true;
               } else {
-                hDmCRw4faqHSPlU4Bwg(iprot, field.Type);
+                SkipField(iprot, field.Type);
               }
               break;
             case 3:
               if (field.Type == TType.Struct) {
                 this.notFoundException = new EDAMNotFoundException();
-                n0pL4s4vQ49TLrK53w5(this.notFoundException, iprot);
+                ReadNotFoundException(this.notFoundException, iprot);
                 this.__isset.notFoundException = true;
               } else {
-                hDmCRw4faqHSPlU4Bwg(iprot, field.Type);
+                SkipField(iprot, field.Type);
               }
               break;
             default:
-              hDmCRw4faqHSPlU4Bwg(iprot, field.Type);
+              SkipField(iprot, field.Type);
               break;
           }
-          uRwd514SViabsxSaTph(iprot);
+          ReadFieldEnd(iprot);
         }
-        qg(iprot);
+        ReadStructEnd(iprot);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -591,39 +591,39 @@ namespace NoteStoreClient
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static TStruct k4o2bM4QNTLLvy3pZoR(object o) {
+      internal static TStruct ReadStructHeader(object o) {
         return ((TProtocol)o).ReadStructBegin();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static TField s5yZvW4xQbde6Xihsy1(object o) {
+      internal static TField ReadFieldHeader(object o) {
         return ((TProtocol)o).ReadFieldBegin();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static int e2flLK4XJOK7VpSrvr7(object o) {
+      internal static int ReadI32Value(object o) {
         return ((TProtocol)o).ReadI32();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void hDmCRw4faqHSPlU4Bwg(object o, TType @as) {
-        TProtocolUtil.Skip((TProtocol)o, @as);
+      internal static void SkipField(object o, TType type) {
+        TProtocolUtil.Skip((TProtocol)o, type);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void qf(object o, object @as) {
-        ((EDAMUserException)o).Read((TProtocol)@as);
+      internal static void ReadUserException(object o, object protocol) {
+        ((EDAMUserException)o).Read((TProtocol)protocol);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void C7BxXn4pw3SjjEEqlFY(object o, object @as) {
-        ((EDAMSystemException)o).Read((TProtocol)@as);
+      internal static void ReadSystemException(object o, object protocol) {
+        ((EDAMSystemException)o).Read((TProtocol)protocol);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void n0pL4s4vQ49TLrK53w5(object o, object @as) {
-        ((EDAMNotFoundException)o).Read((TProtocol)@as);
+      internal static void ReadNotFoundException(object o, object protocol) {
+        ((EDAMNotFoundException)o).Read((TProtocol)protocol);
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void uRwd514SViabsxSaTph(object o) {
+      internal static void ReadFieldEnd(object o) {
         ((TProtocol)o).ReadFieldEnd();
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal static void qg(object o) {
+      internal static void ReadStructEnd(object o) {
         ((TProtocol)o).ReadStructEnd();
       }
     }

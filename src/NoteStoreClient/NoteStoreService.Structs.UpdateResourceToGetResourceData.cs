@@ -148,9 +148,9 @@ namespace NoteStoreClient
                             SkipField(iprot, field.Type);
                             break;
                     }
-                    ReadFieldEnd6(iprot);
+                    ReadFieldEnd(iprot);
                 }
-                ReadStructEnd5(iprot);
+                ReadStructEnd(iprot);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -166,7 +166,7 @@ namespace NoteStoreClient
                     field.ID = 0;
                     WriteFieldStart(oprot, field);
                     WriteI32Value(oprot, success);
-                    WriteFieldEnd5(oprot);
+                    WriteFieldEnd(oprot);
                 }
                 else if (__isset.userException)
                 {
@@ -177,7 +177,7 @@ namespace NoteStoreClient
                         field.ID = 1;
                         WriteFieldStart(oprot, field);
                         WriteUserException(userException, oprot);
-                        WriteFieldEnd5(oprot);
+                        WriteFieldEnd(oprot);
                     }
                 }
                 else if (__isset.systemException)
@@ -189,7 +189,7 @@ namespace NoteStoreClient
                         field.ID = 2;
                         WriteFieldStart(oprot, field);
                         WriteSystemException(systemException, oprot);
-                        WriteFieldEnd5(oprot);
+                        WriteFieldEnd(oprot);
                     }
                 }
                 else if (__isset.notFoundException)
@@ -201,11 +201,11 @@ namespace NoteStoreClient
                         field.ID = 3;
                         WriteFieldStart(oprot, field);
                         WriteNotFoundException(notFoundException, oprot);
-                        WriteFieldEnd5(oprot);
+                        WriteFieldEnd(oprot);
                     }
                 }
-                WriteFieldStop9(oprot);
-                WriteStructEnd6(oprot);
+                WriteFieldStop(oprot);
+                WriteStructEnd(oprot);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -235,108 +235,108 @@ namespace NoteStoreClient
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SkipField(object o, TType @as)
+            internal static void SkipField(object o, TType type)
             {
                 // Skip follows the wire type to consume the value whole, including nested
                 // containers.
-                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, @as);
+                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, type);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void ReadUserException(object o, object @as)
+            internal static void ReadUserException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Read((global::Thrift.Protocol.TProtocol)protocol);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void ReadSystemException(object o, object @as)
+            internal static void ReadSystemException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((global::Thrift.Protocol.TProtocol)protocol);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void ReadNotFoundException(object o, object @as)
+            internal static void ReadNotFoundException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((global::Thrift.Protocol.TProtocol)protocol);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void ReadFieldEnd6(object o)
+            internal static void ReadFieldEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).ReadFieldEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void ReadStructEnd5(object o)
+            internal static void ReadStructEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).ReadStructEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteStructStart(object o, TStruct @as)
+            internal static void WriteStructStart(object o, TStruct struc)
             {
-                ((global::Thrift.Protocol.TProtocol)o).WriteStructBegin(@as);
+                ((global::Thrift.Protocol.TProtocol)o).WriteStructBegin(struc);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteFieldStart(object o, TField @as)
+            internal static void WriteFieldStart(object o, TField field)
             {
-                ((global::Thrift.Protocol.TProtocol)o).WriteFieldBegin(@as);
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldBegin(field);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteI32Value(object o, int @as)
+            internal static void WriteI32Value(object o, int value)
             {
-                ((global::Thrift.Protocol.TProtocol)o).WriteI32(@as);
+                ((global::Thrift.Protocol.TProtocol)o).WriteI32(value);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteFieldEnd5(object o)
+            internal static void WriteFieldEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).WriteFieldEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteUserException(object o, object @as)
+            internal static void WriteUserException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Write((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Write((global::Thrift.Protocol.TProtocol)protocol);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteSystemException(object o, object @as)
+            internal static void WriteSystemException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Write((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Write((global::Thrift.Protocol.TProtocol)protocol);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteNotFoundException(object o, object @as)
+            internal static void WriteNotFoundException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Write((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Write((global::Thrift.Protocol.TProtocol)protocol);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteFieldStop9(object o)
+            internal static void WriteFieldStop(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).WriteFieldStop();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteStructEnd6(object o)
+            internal static void WriteStructEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).WriteStructEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object AppendString(object o, object @as)
+            internal static object AppendString(object o, object value)
             {
                 // Appending a null string adds nothing, so an unset field prints as empty text.
-                return ((global::System.Text.StringBuilder)o).Append((string)@as);
+                return ((global::System.Text.StringBuilder)o).Append((string)value);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object AppendInt(object o, int @as)
+            internal static object AppendInt(object o, int value)
             {
-                return ((global::System.Text.StringBuilder)o).Append(@as);
+                return ((global::System.Text.StringBuilder)o).Append(value);
             }
 
             /// <summary>
@@ -462,9 +462,9 @@ namespace NoteStoreClient
 					}
 					// ReadFieldEnd must follow every field, skipped ones too, or the protocol's
 					// reading state falls out of step.
-					ReadFieldEnd5(iprot);
+					ReadFieldEnd(iprot);
 				}
-				ReadStructEnd4(iprot);
+				ReadStructEnd(iprot);
 			}
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -487,7 +487,7 @@ namespace NoteStoreClient
 					field.ID = 1;
 					WriteFieldStart(oprot, field);
 					WriteStringValue(oprot, authenticationToken);
-					WriteFieldEnd4(oprot);
+					WriteFieldEnd(oprot);
 				}
 				if (guid != null && __isset.guid)
 				{
@@ -496,12 +496,12 @@ namespace NoteStoreClient
 					field.ID = 2;
 					WriteFieldStart(oprot, field);
 					WriteStringValue(oprot, guid);
-					WriteFieldEnd4(oprot);
+					WriteFieldEnd(oprot);
 				}
 				// The Stop marker must come before the struct end. A reader loops until it sees
 				// Stop, so leaving it out makes the reader run on into the following data.
-				WriteFieldStop7(oprot);
-				WriteStructEnd4(oprot);
+				WriteFieldStop(oprot);
+				WriteStructEnd(oprot);
 			}
 			
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -543,64 +543,64 @@ namespace NoteStoreClient
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SkipField(object o, TType @as)
+            internal static void SkipField(object o, TType type)
             {
-                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, @as);
+                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, type);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void ReadFieldEnd5(object o)
+            internal static void ReadFieldEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).ReadFieldEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void ReadStructEnd4(object o)
+            internal static void ReadStructEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).ReadStructEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteStructStart(object o, TStruct @as)
+            internal static void WriteStructStart(object o, TStruct struc)
             {
-                ((global::Thrift.Protocol.TProtocol)o).WriteStructBegin(@as);
+                ((global::Thrift.Protocol.TProtocol)o).WriteStructBegin(struc);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteFieldStart(object o, TField @as)
+            internal static void WriteFieldStart(object o, TField field)
             {
-                ((global::Thrift.Protocol.TProtocol)o).WriteFieldBegin(@as);
+                ((global::Thrift.Protocol.TProtocol)o).WriteFieldBegin(field);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteStringValue(object o, object @as)
+            internal static void WriteStringValue(object o, object value)
             {
-                ((global::Thrift.Protocol.TProtocol)o).WriteString((string)@as);
+                ((global::Thrift.Protocol.TProtocol)o).WriteString((string)value);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteFieldEnd4(object o)
+            internal static void WriteFieldEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).WriteFieldEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteFieldStop7(object o)
+            internal static void WriteFieldStop(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).WriteFieldStop();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void WriteStructEnd4(object o)
+            internal static void WriteStructEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).WriteStructEnd();
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object AppendString(object o, object @as)
+            internal static object AppendString(object o, object value)
             {
                 // A null field appends nothing here as well.
-                return ((global::System.Text.StringBuilder)o).Append((string)@as);
+                return ((global::System.Text.StringBuilder)o).Append((string)value);
             }
 
             /// <summary>
@@ -707,10 +707,10 @@ namespace NoteStoreClient
 				// The order is fixed: struct begin, a loop of field begin, value and field end,
 				// then struct end. Each step must match the matching write on the sending side.
 				TField field;
-				WietQ88fJ017rO30qLr(iprot);
+				ReadStructStart(iprot);
 				while (true)
 				{
-					field = VdT5kK8G5p8pCiMwvtF(iprot);
+					field = ReadFieldStart(iprot);
 					if (field.Type == TType.Stop)
 					{
 						break;
@@ -727,12 +727,12 @@ namespace NoteStoreClient
 							// so Success stays unread and its flag stays false.
 							if (field.Type == TType.String)
 							{
-								success = (byte[])nHKTCD8pqVuF68UZd0S(iprot);
+								success = (byte[])ReadBinaryValue(iprot);
 								__isset.success = true;
 							}
 							else
 							{
-								wg(iprot, field.Type);
+								SkipField(iprot, field.Type);
 							}
 							break;
 						case 1:
@@ -742,45 +742,45 @@ namespace NoteStoreClient
 								// itself from the same protocol stream. It must read exactly its
 								// own struct and stop there.
 								userException = new global::Ever2One.Evernote.EDAM.Error.EDAMUserException();
-								kTFCs68SodX6UwcR74V(userException, iprot);
+								ReadUserException(userException, iprot);
 								__isset.userException = true;
 							}
 							else
 							{
-								wg(iprot, field.Type);
+								SkipField(iprot, field.Type);
 							}
 							break;
 						case 2:
 							if (field.Type == TType.Struct)
 							{
 								systemException = new global::Ever2One.Evernote.EDAM.Error.EDAMSystemException();
-								AB4ad88ZtZLGJewpMPm(systemException, iprot);
+								ReadSystemException(systemException, iprot);
 								__isset.systemException = true;
 							}
 							else
 							{
-								wg(iprot, field.Type);
+								SkipField(iprot, field.Type);
 							}
 							break;
 						case 3:
 							if (field.Type == TType.Struct)
 							{
 								notFoundException = new global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException();
-								jTyrju8D64wav14LKIQ(notFoundException, iprot);
+								ReadNotFoundException(notFoundException, iprot);
 								__isset.notFoundException = true;
 							}
 							else
 							{
-								wg(iprot, field.Type);
+								SkipField(iprot, field.Type);
 							}
 							break;
 						default:
-							wg(iprot, field.Type);
+							SkipField(iprot, field.Type);
 							break;
 					}
-					Y6WA538eCTNYf0HtMpV(iprot);
+					ReadFieldEnd(iprot);
 				}
-				XFtxOW84s9Vflutg3Hy(iprot);
+				ReadStructEnd(iprot);
 			}
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -850,55 +850,55 @@ namespace NoteStoreClient
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static TStruct WietQ88fJ017rO30qLr(object o)
+            internal static TStruct ReadStructStart(object o)
             {
                 return ((global::Thrift.Protocol.TProtocol)o).ReadStructBegin();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static TField VdT5kK8G5p8pCiMwvtF(object o)
+            internal static TField ReadFieldStart(object o)
             {
                 return ((global::Thrift.Protocol.TProtocol)o).ReadFieldBegin();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object nHKTCD8pqVuF68UZd0S(object o)
+            internal static object ReadBinaryValue(object o)
             {
                 return ((global::Thrift.Protocol.TProtocol)o).ReadBinary();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void wg(object o, TType @as)
+            internal static void SkipField(object o, TType type)
             {
-                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, @as);
+                global::Thrift.Protocol.TProtocolUtil.Skip((global::Thrift.Protocol.TProtocol)o, type);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void kTFCs68SodX6UwcR74V(object o, object @as)
+            internal static void ReadUserException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMUserException)o).Read((global::Thrift.Protocol.TProtocol)protocol);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void AB4ad88ZtZLGJewpMPm(object o, object @as)
+            internal static void ReadSystemException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMSystemException)o).Read((global::Thrift.Protocol.TProtocol)protocol);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void jTyrju8D64wav14LKIQ(object o, object @as)
+            internal static void ReadNotFoundException(object o, object protocol)
             {
-                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((global::Thrift.Protocol.TProtocol)@as);
+                ((global::Ever2One.Evernote.EDAM.Error.EDAMNotFoundException)o).Read((global::Thrift.Protocol.TProtocol)protocol);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void Y6WA538eCTNYf0HtMpV(object o)
+            internal static void ReadFieldEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).ReadFieldEnd();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void XFtxOW84s9Vflutg3Hy(object o)
+            internal static void ReadStructEnd(object o)
             {
                 ((global::Thrift.Protocol.TProtocol)o).ReadStructEnd();
             }
