@@ -54,7 +54,7 @@ namespace NoteImport
         private NoteStoreService.FieldAccessors m_noteStore;
         private List<Notebook> m_notebooks;
         private string m_currentNoteTitle;
-        private Thread m_refreshThread;
+        private Thread m_workerThread;
 
         public NoteImporter()
         {
@@ -71,7 +71,7 @@ namespace NoteImport
             Thread startupThread = new Thread(this.CheckStartup);
             startupThread.SetApartmentState(ApartmentState.STA);
             startupThread.Priority = ThreadPriority.Lowest;
-            startupThread.Name = "AFrFbDEA2";
+            startupThread.Name = "CheckStartup";
             startupThread.Start();
             // This is registered so that encrypted content met during import reaches
             // OnPasswordRequested.
@@ -164,19 +164,19 @@ namespace NoteImport
         {
             // Only the most recently started login or import thread is tracked, and only that one
             // is stopped on close.
-            if (this.m_refreshThread != null && this.m_refreshThread.IsAlive)
+            if (this.m_workerThread != null && this.m_workerThread.IsAlive)
             {
-                this.m_refreshThread.Abort();
+                this.m_workerThread.Abort();
             }
         }
 
         private void OnLoginRequested(object sender, Credentials e)
         {
-            this.m_refreshThread = new Thread(new ParameterizedThreadStart(this.Login));
-            this.m_refreshThread.Name = "Utd0gNWWG";
-            this.m_refreshThread.SetApartmentState(ApartmentState.STA);
-            this.m_refreshThread.Priority = ThreadPriority.Lowest;
-            this.m_refreshThread.Start(e);
+            this.m_workerThread = new Thread(new ParameterizedThreadStart(this.Login));
+            this.m_workerThread.Name = "Login";
+            this.m_workerThread.SetApartmentState(ApartmentState.STA);
+            this.m_workerThread.Priority = ThreadPriority.Lowest;
+            this.m_workerThread.Start(e);
         }
 
         private void Login(object data)
@@ -251,11 +251,11 @@ namespace NoteImport
             this.m_importItem = e;
             this.m_view.EnablePage(WizardPage.Import, true);
             this.m_view.SetProgress(0f, true, Resources.FinishPage_ImportInProgress);
-            this.m_refreshThread = new Thread(this.ImportNotebooks);
-            this.m_refreshThread.Name = "fdqba1FRs";
-            this.m_refreshThread.SetApartmentState(ApartmentState.STA);
-            this.m_refreshThread.Priority = ThreadPriority.Lowest;
-            this.m_refreshThread.Start();
+            this.m_workerThread = new Thread(this.ImportNotebooks);
+            this.m_workerThread.Name = "ImportNotebooks";
+            this.m_workerThread.SetApartmentState(ApartmentState.STA);
+            this.m_workerThread.Priority = ThreadPriority.Lowest;
+            this.m_workerThread.Start();
         }
 
         private void ImportNotebooks()
