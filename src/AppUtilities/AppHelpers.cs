@@ -27,7 +27,7 @@ namespace AppUtilities
       {
         Assembly assembly = (Assembly) GetCurrentAssembly();
         Version version = (Version) GetAssemblyVersion(GetAssemblyName(assembly));
-        versionString = FormatVersion(Strings.StringTable.sLAt8aaXx(82388), (object) GetMajorVersion(version), (object) GetMinorVersion(version), (object) GetBuildNumber(version));
+        versionString = FormatVersion(Strings.StringTable.sLAt8aaXx(82388), GetMajorVersion(version), GetMinorVersion(version), GetBuildNumber(version));
       }
       return (string) versionString;
     }
@@ -36,7 +36,7 @@ namespace AppUtilities
     public static byte[] HexStringToBytes(this object text)
     {
       if (IsEmptyText(text))
-        return (byte[]) null;
+        return null;
       // Two characters make one byte, and an odd trailing character is ignored. For example,
       // "0aFF" gives { 0x0A, 0xFF }. Null or empty input returns null, not an empty array.
       byte[] bytes = new byte[GetStringLength(text) / 2];
@@ -117,19 +117,19 @@ namespace AppUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetCurrentAssembly()
     {
-      return (object) Assembly.GetExecutingAssembly();
+      return Assembly.GetExecutingAssembly();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetAssemblyName(object assembly)
     {
-      return (object) ((Assembly) assembly).GetName();
+      return ((Assembly) assembly).GetName();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetAssemblyVersion(object assemblyName)
     {
-      return (object) ((AssemblyName) assemblyName).Version;
+      return ((AssemblyName) assemblyName).Version;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -153,7 +153,7 @@ namespace AppUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object FormatVersion(object format, object major, object minor, object build)
     {
-      return (object) string.Format((string) format, major, minor, build);
+      return string.Format((string) format, major, minor, build);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -165,7 +165,7 @@ namespace AppUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetSubstring(object text, int start, int length)
     {
-      return (object) ((string) text).Substring(start, length);
+      return ((string) text).Substring(start, length);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -177,7 +177,7 @@ namespace AppUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetControlText(object control)
     {
-      return (object) ((Control) control).Text;
+      return ((Control) control).Text;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,7 +194,7 @@ namespace AppUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetErrorTitle()
     {
-      return (object) Ever2One.Properties.Resources.MainForm_ErrorTitle;
+      return Ever2One.Properties.Resources.MainForm_ErrorTitle;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -212,7 +212,7 @@ namespace AppUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object StartProcess(object target)
     {
-      return (object) Process.Start((string) target);
+      return Process.Start((string) target);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

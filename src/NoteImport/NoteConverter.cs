@@ -76,7 +76,7 @@ namespace NoteImport
 			string processedHtmlContent = null;
 			
 			try {
-				string id = ((IFileNameBuilder)NotebookXmlHelper.GetApplication()).Sanitize(sectionId);
+				string id = NotebookXmlHelper.GetApplication().Sanitize(sectionId);
 				List<string> sourceInfos = this.GetSourceInfo(options);
 				sourceHtml = this.ConvertNoteContent();
 				
@@ -101,7 +101,7 @@ namespace NoteImport
 				// The page is read back only when empty paragraphs, collected elements or tags
 				// need a second pass.
 				if(this.hasEmptyParagraphs || this.elements.Count > 0 || this.tagNames != null && this.tagNames.Count > 0) {
-					htmlContent = ((IFileNameBuilder)NotebookXmlHelper.GetApplication()).Normalize(id);
+					htmlContent = NotebookXmlHelper.GetApplication().Normalize(id);
 
 					if(this.hasEmptyParagraphs)	{
 						htmlContent = htmlContent.Replace(GUID, string.Empty);
@@ -113,7 +113,7 @@ namespace NoteImport
 						processedHtmlContent = this.ProcessPageContent(htmlContent);
 					}
 					
-					((IFileNameBuilder)NotebookXmlHelper.GetApplication()).Touch(processedHtmlContent ?? htmlContent, null);
+					NotebookXmlHelper.GetApplication().Touch(processedHtmlContent ?? htmlContent, null);
 				}
 				
 				NoteProcessor.SetStatus(true);
@@ -173,7 +173,7 @@ namespace NoteImport
 		/// </summary>
 		private static XDocument ParseHtml(string content)
 		{
-			string buffer = null;
+			string buffer;
 			XDocument result;
 		
 			try
@@ -195,7 +195,7 @@ namespace NoteImport
 		
 		private List<string> GetSourceInfo(OptionsFlags.ImportOptions options)
 		{
-			List<string> lines = null;
+			List<string> lines;
 
 			NoteAttributes tags = this.note.Attributes;
 			
@@ -388,7 +388,7 @@ namespace NoteImport
 			{
 				AttributeWriter writer = new AttributeWriter(written);
 				this.elements.Add(writer);
-				written.ReplaceWith(((XmlMarkerBase)writer).GetMarker());
+				written.ReplaceWith(writer.GetMarker());
 				this.hasAttributeWriters = true;
 			}
 			

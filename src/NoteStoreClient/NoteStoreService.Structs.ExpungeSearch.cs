@@ -107,7 +107,7 @@ namespace NoteStoreClient {
                     // The binary protocol identifies fields by ID and type, not by name. IDs 1 and
                     // 2 must match the server's definition, and renumbering them breaks the call
                     // even if the names stay the same.
-                    field.ID = (short)1;
+                    field.ID = 1;
                     WriteFieldHeader(oprot, field);
                     WriteStringValue(oprot, authenticationToken);
                     WriteFieldEnd(oprot);
@@ -115,7 +115,7 @@ namespace NoteStoreClient {
                 if (guid != null && __isset.guid) {
                     field.Name = Strings.StringTable.sLAt8aaXx(24774);
                     field.Type = TType.String;
-                    field.ID = (short)2;
+                    field.ID = 2;
                     WriteFieldHeader(oprot, field);
                     WriteStringValue(oprot, guid);
                     WriteFieldEnd(oprot);
@@ -385,7 +385,7 @@ namespace NoteStoreClient {
                     // The return value is a 32-bit integer. Field ID 0 marks it as the result
                     // rather than an exception.
                     field.Type = TType.I32;
-                    field.ID = (short)0;
+                    field.ID = 0;
                     WriteFieldHeader(oprot, field);
                     WriteI32Value(oprot, success);
                     WriteFieldEnd(oprot);
@@ -393,7 +393,7 @@ namespace NoteStoreClient {
                     if (userException != null) {
                         field.Name = Strings.StringTable.sLAt8aaXx(24960);
                         field.Type = TType.Struct;
-                        field.ID = (short)1;
+                        field.ID = 1;
                         WriteFieldHeader(oprot, field);
                         WriteUserException(userException, oprot);
                         WriteFieldEnd(oprot);
@@ -402,7 +402,7 @@ namespace NoteStoreClient {
                     if (systemException != null) {
                         field.Name = Strings.StringTable.sLAt8aaXx(24990);
                         field.Type = TType.Struct;
-                        field.ID = (short)2;
+                        field.ID = 2;
                         WriteFieldHeader(oprot, field);
                         WriteSystemException(systemException, oprot);
                         WriteFieldEnd(oprot);
@@ -411,7 +411,7 @@ namespace NoteStoreClient {
                     if (notFoundException != null) {
                         field.Name = Strings.StringTable.sLAt8aaXx(25024);
                         field.Type = TType.Struct;
-                        field.ID = (short)3;
+                        field.ID = 3;
                         WriteFieldHeader(oprot, field);
                         WriteNotFoundException(notFoundException, oprot);
                         WriteFieldEnd(oprot);

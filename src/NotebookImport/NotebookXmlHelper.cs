@@ -114,10 +114,10 @@ namespace NotebookImport
             // The page XML comes from Normalize, and the whole document is written back by Touch
             // at the end.
             var document = System.Xml.Linq.XDocument.Parse( GetApplication().Normalize((string) pageId));
-            var page = document.Element((System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51142 ));
+            var page = document.Element(OneNamespace + Strings.StringTable.Get( 51142 ));
             if (page == null)
             {
-                page = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51154 ));
+                page = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get( 51154 ));
                 document.Add(page);
             }
 
@@ -133,12 +133,12 @@ namespace NotebookImport
                 dateAttribute.Value  = AppUtilities.AppHelpers.ToFormattedString( date);
             }
 
-            var titleElement = page.Element((System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51206 ));
+            var titleElement = page.Element(OneNamespace + Strings.StringTable.Get( 51206 ));
             // A new title element is put first in the page. An existing one is emptied, so the
             // title is replaced rather than appended.
             if (titleElement == null)
             {
-                titleElement = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51220 ));
+                titleElement = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get( 51220 ));
                 page.AddFirst(titleElement);
             }
             else
@@ -146,35 +146,35 @@ namespace NotebookImport
                 titleElement.RemoveAll();
             }
 
-            var titleEntry = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51234 ),
-                new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51242 ), new System.Xml.Linq.XCData((string) title)));
+            var titleEntry = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get( 51234 ),
+                new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get( 51242 ), new System.Xml.Linq.XCData((string) title)));
             titleElement.Add( titleEntry );
 
             // A null or empty list adds no metadata element at all.
             if (metadata != null && metadata.Count > 0)
             {
-                var metadataList = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51248 ));
+                var metadataList = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get( 51248 ));
 
-                var metadataContainer = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace) OneNamespace + Strings.StringTable.Get( 51272 ), metadataList);
+                var metadataContainer = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get( 51272 ), metadataList);
                 page.Add( metadataContainer );
                 foreach (string entry in metadata)
                 {
-                    var entryText = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace)OneNamespace + Strings.StringTable.Get(51298), new System.Xml.Linq.XCData(entry));
+                    var entryText = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get(51298), new System.Xml.Linq.XCData(entry));
 
-                    var entryElement = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace)OneNamespace + Strings.StringTable.Get(51290), entryText);
+                    var entryElement = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get(51290), entryText);
 
                     metadataList.Add( entryElement);
                 }
             }
 
             // The body text goes in as CDATA, so markup in it is not escaped.
-            var contentText = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace)OneNamespace + Strings.StringTable.Get(51368), new System.Xml.Linq.XCData((string) content));
+            var contentText = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get(51368), new System.Xml.Linq.XCData((string) content));
 
-            var contentEntry = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace)OneNamespace + Strings.StringTable.Get(51346), contentText);
+            var contentEntry = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get(51346), contentText);
 
-            var contentChildren = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace)OneNamespace + Strings.StringTable.Get(51322), contentEntry);
+            var contentChildren = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get(51322), contentEntry);
 
-            var outline = new System.Xml.Linq.XElement( (System.Xml.Linq.XNamespace)OneNamespace + Strings.StringTable.Get(51304), contentChildren);
+            var outline = new System.Xml.Linq.XElement( OneNamespace + Strings.StringTable.Get(51304), contentChildren);
 
             // Unlike the title, a new outline is appended on every call, so a second write adds a
             // second body.

@@ -112,7 +112,7 @@ namespace OneNoteAccess
 
         public string Sanitize(string sectionId)  // section id
         {
-            string idPage = null;
+            string idPage;
             try
             {
                 ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).CreateNewPage(sectionId, out idPage,

@@ -116,7 +116,7 @@ namespace OneNoteBridge
 
 		public string Sanitize(string sectionId)
 		{
-			string pageId = null;
+			string pageId;
 			try
 			{
 				application.CreateNewPage(sectionId, out pageId, OneNoteApi.NewPageStyle.npsDefault);

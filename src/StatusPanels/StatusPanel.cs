@@ -106,7 +106,7 @@ namespace StatusPanels
             label_account.Size = new Size(93, 19);
             label_account.TabIndex = 2;
             label_account.Text = "アカウント：";
-            logo.Image = (Image)Ever2One.Properties.Resources.Title;
+            logo.Image = Ever2One.Properties.Resources.Title;
             logo.Location = new Point(3, 3);
             logo.Name = "logo";
             logo.Size = new Size(272, 26);

@@ -23,7 +23,7 @@ namespace XmlElementTools
 			}
 			// Matches must have the marked node's parent as their grandparent; SingleOrDefault
 			// throws if more than one does, and none leaves the page unchanged.
-			XElement xelement = (from number in idTNode.Document.Descendants((XNamespace)NotebookImport.NotebookXmlHelper.OneNamespace + Strings.StringTable.sLAt8aaXx(64592)) where number.Parent.Parent == idTNode.Parent select number).SingleOrDefault<XElement>();
+			XElement xelement = (from number in idTNode.Document.Descendants(NotebookImport.NotebookXmlHelper.OneNamespace + Strings.StringTable.sLAt8aaXx(64592)) where number.Parent.Parent == idTNode.Parent select number).SingleOrDefault<XElement>();
 			if (xelement == null)
 			{
 				return;

@@ -27,7 +27,7 @@ namespace XmlSerialization
             if (markedElement == null)
                 return;
 
-            XElement sizeElement = new XElement((XNamespace)NotebookXmlHelper.OneNamespace + "Size");
+            XElement sizeElement = new XElement(NotebookXmlHelper.OneNamespace + "Size");
             sizeElement.Add(new XAttribute(XName.Get("width"), width));
             sizeElement.Add(new XAttribute(XName.Get("isSetByUser"),
                 isEnabled.ToString().ToLower()));

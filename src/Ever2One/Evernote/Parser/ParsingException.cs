@@ -23,13 +23,13 @@ namespace Ever2One.Evernote.Parser
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetParsingNote()
     {
-      return (object) Properties.Resources.Import_ErrorParsingNote;
+      return Properties.Resources.Import_ErrorParsingNote;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object ConcatMessage(object prefix, object text)
     {
-      return (object) string.Concat((string) prefix, (string) text);
+      return string.Concat((string) prefix, (string) text);
     }
   }
 }

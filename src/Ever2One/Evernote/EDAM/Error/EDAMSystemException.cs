@@ -37,7 +37,7 @@ namespace Ever2One.Evernote.EDAM.Error
       {
         // The error code and the message fill the first and second format slots. A null message
         // formats as empty.
-        return (string) FormatMessage(Strings.StringTable.sLAt8aaXx(82200), (object) this.errorCode, (object) this.message);
+        return (string) FormatMessage(Strings.StringTable.sLAt8aaXx(82200), this.errorCode, this.message);
       }
     }
 
@@ -108,7 +108,7 @@ namespace Ever2One.Evernote.EDAM.Error
       {
         field.Name = Strings.StringTable.sLAt8aaXx(82348);
         field.Type = TType.I32;
-        field.ID = (short) 1;
+        field.ID = 1;
         BeginWriteField(oprot, field);
         WriteInt32(oprot, (int) this.errorCode);
         EndWriteField(oprot);
@@ -118,7 +118,7 @@ namespace Ever2One.Evernote.EDAM.Error
       {
         field.Name = Strings.StringTable.sLAt8aaXx(82370);
         field.Type = TType.String;
-        field.ID = (short) 2;
+        field.ID = 2;
         BeginWriteField(oprot, field);
         WriteMessageText(oprot, this.message);
         EndWriteField(oprot);
@@ -131,7 +131,7 @@ namespace Ever2One.Evernote.EDAM.Error
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object FormatMessage(object format, object first, object second)
     {
-      return (object) string.Format((string) format, first, second);
+      return string.Format((string) format, first, second);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace Ever2One.Evernote.EDAM.Error
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object ReadMessageText(object protocol)
     {
-      return (object) ((TProtocol) protocol).ReadString();
+      return ((TProtocol) protocol).ReadString();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

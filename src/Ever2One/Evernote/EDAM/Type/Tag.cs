@@ -90,7 +90,7 @@ namespace Ever2One.Evernote.EDAM.Type
 				TField tfield = iprot.ReadFieldBegin();
 				if (tfield.Type != TType.Stop)
 				{
-					int num = (int)tfield.ID;
+					int num = tfield.ID;
 					if (num != 1)
 					{
 						if (num != 2)
