@@ -16,7 +16,7 @@ using Ever2One.Properties;
 
 using AppUtilities;
 using Core;
-using FileNaming;
+using OneNoteApplication;
 using NotebookImport;
 using NoteSummary;
 using StringCipher;
@@ -76,7 +76,7 @@ namespace NoteImport
 			string processedHtmlContent = null;
 			
 			try {
-				string id = NotebookXmlHelper.GetApplication().Sanitize(sectionId);
+				string id = NotebookXmlHelper.GetApplication().CreateNewPage(sectionId);
 				List<string> sourceInfos = this.GetSourceInfo(options);
 				sourceHtml = this.ConvertNoteContent();
 				
@@ -101,19 +101,19 @@ namespace NoteImport
 				// The page is read back only when empty paragraphs, collected elements or tags
 				// need a second pass.
 				if(this.hasEmptyParagraphs || this.elements.Count > 0 || this.tagNames != null && this.tagNames.Count > 0) {
-					htmlContent = NotebookXmlHelper.GetApplication().Normalize(id);
+					htmlContent = NotebookXmlHelper.GetApplication().GetPageContent(id);
 
 					if(this.hasEmptyParagraphs)	{
 						htmlContent = htmlContent.Replace(GUID, string.Empty);
 					}
 
 					if(this.elements.Count > 0 || this.tagNames != null && this.tagNames.Count > 0) {
-						// When nothing needs processing this stays null, so Touch falls back to
+						// When nothing needs processing this stays null, so UpdatePageContent falls back to
 						// the read-back content.
 						processedHtmlContent = this.ProcessPageContent(htmlContent);
 					}
 					
-					NotebookXmlHelper.GetApplication().Touch(processedHtmlContent ?? htmlContent, null);
+					NotebookXmlHelper.GetApplication().UpdatePageContent(processedHtmlContent ?? htmlContent, null);
 				}
 				
 				NoteProcessor.SetStatus(true);

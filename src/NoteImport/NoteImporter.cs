@@ -31,7 +31,7 @@ using RuntimeSupport;
 using Selection;
 using ServiceBridge;
 using StringCipher;
-using FileNaming;
+using OneNoteApplication;
 using StatusPanels;
 using Views;
 
@@ -207,7 +207,7 @@ namespace NoteImport
                     notebook.Name = InvalidNameRegex.Replace(notebook.Name, "+");
                 }
                 this.m_view.EnablePage(WizardPage.Notebooks, true);
-                string defaultFolder = NotebookXmlHelper.GetApplication().FormatPath(SpecialLocationKind.DefaultNotebookFolder);
+                string defaultFolder = NotebookXmlHelper.GetApplication().GetSpecialLocation(SpecialLocation.DefaultNotebookFolder);
 
                 this.m_view.SetNotebooks(this.m_notebooks.Select(notebook => notebook.Name), NotebookXmlHelper.GetUniqueNotebookName(), defaultFolder);
             }
@@ -267,7 +267,7 @@ namespace NoteImport
                 {
                     Directory.CreateDirectory(targetPath);
                 }
-                NotebookXmlHelper.GetApplication().Encode(targetPath, HierarchyFileType.Notebook);
+                NotebookXmlHelper.GetApplication().OpenHierarchy(targetPath, CreateFileType.Notebook);
 
                 var noteFilter = new NoteFilter();
                 int[] selectedIndices = this.m_importSettings.GetSelectedIndices();
@@ -287,7 +287,7 @@ namespace NoteImport
                     if ((list != null) && (list.Count != 0))
                     {
                         string sectionPath = Path.Combine(targetPath, this.m_notebooks[notebookIndex].Name + "/");
-                        string sectionId = NotebookXmlHelper.GetApplication().Encode(sectionPath, HierarchyFileType.Section);
+                        string sectionId = NotebookXmlHelper.GetApplication().OpenHierarchy(sectionPath, CreateFileType.Section);
                         foreach (var note in list)
                         {
                             // A note rejected by CaptureNote is skipped before any token refresh

@@ -15,7 +15,7 @@ namespace NotebookImport
 
         static object random;
 
-        public static FileNaming.IFileNameBuilder GetApplication()
+        public static OneNoteApplication.IOneNoteApplication GetApplication()
         {
             try
             {
@@ -44,7 +44,7 @@ namespace NotebookImport
                 throw new Ever2One.OneNote.OneNoteException(ex);
             }
 
-            return (FileNaming.IFileNameBuilder)application;
+            return (OneNoteApplication.IOneNoteApplication)application;
         }
 
         static NotebookXmlHelper()
@@ -82,7 +82,7 @@ namespace NotebookImport
 
         public static string GetUniqueNotebookName()
         {
-            string hierarchy = (string) GetPageContent( GetApplicationObject(), null, FileNaming.HierarchyScope.Notebooks);
+            string hierarchy = (string) GetHierarchy( GetApplicationObject(), null, OneNoteApplication.HierarchyScope.Notebooks);
             System.Xml.Linq.XDocument document = (System.Xml.Linq.XDocument) ParseXDocument( hierarchy);
 
             // Distinct drops repeated names. If the hierarchy lacks that child element, the cast
@@ -111,9 +111,9 @@ namespace NotebookImport
 
         public static void WritePageContent( object pageId, System.DateTime date, object title, System.Collections.Generic.List<string> metadata, object content )
         {
-            // The page XML comes from Normalize, and the whole document is written back by Touch
-            // at the end.
-            var document = System.Xml.Linq.XDocument.Parse( GetApplication().Normalize((string) pageId));
+            // The page XML comes from GetPageContent, and the whole document is written back by
+            // UpdatePageContent at the end.
+            var document = System.Xml.Linq.XDocument.Parse( GetApplication().GetPageContent((string) pageId));
             var page = document.Element(OneNamespace + Strings.StringTable.Get( 51142 ));
             if (page == null)
             {
@@ -179,8 +179,8 @@ namespace NotebookImport
             // Unlike the title, a new outline is appended on every call, so a second write adds a
             // second body.
             page.Add( outline);
-            // A null date is passed to Touch.
-            GetApplication().Touch( document.ToString(), default(System.DateTime?));
+            // A null date is passed to UpdatePageContent.
+            GetApplication().UpdatePageContent( document.ToString(), default(System.DateTime?));
         }
 
         public static int InsertOutlineEntry( object parent, bool isDefault, int number, object text )
@@ -286,7 +286,7 @@ namespace NotebookImport
 
         internal static object GetNamespaceName( object o )
         {
-            return ( (FileNaming.IFileNameBuilder) o ).OneNamespaceName;
+            return ( (OneNoteApplication.IOneNoteApplication) o ).OneNamespaceName;
         }
 
         internal static object GetXNamespace( object o )
@@ -294,9 +294,9 @@ namespace NotebookImport
             return System.Xml.Linq.XNamespace.Get( (string) o );
         }
 
-        internal static object GetPageContent( object o, object o1, FileNaming.HierarchyScope o2 )
+        internal static object GetHierarchy( object o, object startNodeId, OneNoteApplication.HierarchyScope scope )
         {
-            return ( (FileNaming.IFileNameBuilder) o ).ResolveName( (string) o1, o2 );
+            return ( (OneNoteApplication.IOneNoteApplication) o ).GetHierarchy( (string) startNodeId, scope );
         }
 
         internal static object ParseXDocument( object o )

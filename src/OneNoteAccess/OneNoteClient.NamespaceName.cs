@@ -4,7 +4,7 @@ using System.Web.Services;
 
 namespace OneNoteAccess
 {
-    partial class OneNoteClient : FileNaming.IFileNameBuilder
+    partial class OneNoteClient : OneNoteApplication.IOneNoteApplication
     {
         /// <summary>
         /// Prefix used for the OneNote namespace in page and hierarchy XML.

@@ -4,7 +4,7 @@ using System.Web.Services;
 
 namespace OneNoteAccess
 {
-    partial class OneNoteClient : FileNaming.IFileNameBuilder
+    partial class OneNoteClient : OneNoteApplication.IOneNoteApplication
 	{
         /// <summary>
         /// Shared by every instance. The constructor creates it only when absent, but TryConnect
@@ -39,7 +39,7 @@ namespace OneNoteAccess
             }
         }
 
-        public string FormatPath(FileNaming.SpecialLocationKind location)
+        public string GetSpecialLocation(OneNoteApplication.SpecialLocation location)
         {
             string path;
             try
@@ -57,7 +57,7 @@ namespace OneNoteAccess
         /// Unlike most calls here, failures surface as the raw interop exception, not
         /// OneNoteException.
         /// </summary>
-        public string ResolveName(string path, FileNaming.HierarchyScope scope)
+        public string GetHierarchy(string path, OneNoteApplication.HierarchyScope scope)
         {
             string sections;
             ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetHierarchy(path, (Microsoft.Office.Interop.OneNote.HierarchyScope)scope, out sections);
@@ -67,7 +67,7 @@ namespace OneNoteAccess
         /// <summary>
         /// Returns the page XML with basic page info in the 2010 schema.
         /// </summary>
-        public string Normalize(string pageId)
+        public string GetPageContent(string pageId)
         {
             string content;
             try
@@ -82,7 +82,7 @@ namespace OneNoteAccess
             return content;
         }
 
-        public string Combine(string pageId, string calleeId)
+        public string GetBinaryPageContent(string pageId, string calleeId)
         {
             string content;
             try
@@ -96,7 +96,7 @@ namespace OneNoteAccess
             return content;
         }
 
-        public string Encode(string path, FileNaming.HierarchyFileType createOption)
+        public string OpenHierarchy(string path, OneNoteApplication.CreateFileType createOption)
         {
             string pathId;
             try
@@ -110,7 +110,7 @@ namespace OneNoteAccess
             return pathId;
         }
 
-        public string Sanitize(string sectionId)  // section id
+        public string CreateNewPage(string sectionId)  // section id
         {
             string idPage;
             try
@@ -128,7 +128,7 @@ namespace OneNoteAccess
         /// <summary>
         /// A null modifyDate is passed on as DateTime.MinValue.
         /// </summary>
-        public void Touch(string xmlDocument, DateTime? modifyDate = null)
+        public void UpdatePageContent(string xmlDocument, DateTime? modifyDate = null)
         {
             UpdatePageContent(xmlDocument, modifyDate == null ? DateTime.MinValue : modifyDate.Value, Microsoft.Office.Interop.OneNote.XMLSchema.xs2010);
         }
@@ -149,12 +149,12 @@ namespace OneNoteAccess
         /// <summary>
         /// Failures here are not wrapped in OneNoteException either.
         /// </summary>
-        public void Delete(string objectId)
+        public void DeleteHierarchy(string objectId)
         {
             ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).DeleteHierarchy(objectId, DateTime.MinValue);
         }
 
-        public void Rename(string sectionId, string pageId)
+        public void DeletePageContent(string sectionId, string pageId)
         {
             try
             {

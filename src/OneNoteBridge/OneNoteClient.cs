@@ -1,11 +1,11 @@
 using System;
 using Ever2One.OneNote;
-using FileNaming;
+using OneNoteApplication;
 using OneNoteApi = Microsoft.Office.Interop.OneNote;
 
 namespace OneNoteBridge
 {
-	internal class OneNoteClient : IFileNameBuilder
+	internal class OneNoteClient : IOneNoteApplication
 	{
 		/// <summary>
 		/// One application instance is shared by all clients. The constructor creates it only when
@@ -40,12 +40,12 @@ namespace OneNoteBridge
 			}
 		}
 
-		public string FormatPath(SpecialLocationKind location)
+		public string GetSpecialLocation(SpecialLocation location)
 		{
 			string path;
 			try
 			{
-				// The cast relies on SpecialLocationKind keeping the same numeric values as the
+				// The cast relies on SpecialLocation keeping the same numeric values as the
 				// interop enum, and the other enum casts in this class rely on the same.
 				application.GetSpecialLocation((OneNoteApi.SpecialLocation)location, out path);
 			}
@@ -56,7 +56,7 @@ namespace OneNoteBridge
 			return path;
 		}
 
-		public string ResolveName(string startNodeId, HierarchyScope scope)
+		public string GetHierarchy(string startNodeId, HierarchyScope scope)
 		{
 			string hierarchyXml;
 			try
@@ -70,13 +70,13 @@ namespace OneNoteBridge
 			return hierarchyXml;
 		}
 
-		public string Normalize(string pageId)
+		public string GetPageContent(string pageId)
 		{
 			string pageXml;
 			try
 			{
-				// piBasic returns the page XML without embedded binary data, which Combine fetches
-				// separately by callback ID.
+				// piBasic returns the page XML without embedded binary data, which GetBinaryPageContent
+				// fetches separately by callback ID.
 				application.GetPageContent(pageId, out pageXml, OneNoteApi.PageInfo.piBasic);
 			}
 			catch (Exception ex)
@@ -86,7 +86,7 @@ namespace OneNoteBridge
 			return pageXml;
 		}
 
-		public string Combine(string pageId, string callbackId)
+		public string GetBinaryPageContent(string pageId, string callbackId)
 		{
 			string binaryContent;
 			try
@@ -100,7 +100,7 @@ namespace OneNoteBridge
 			return binaryContent;
 		}
 
-		public string Encode(string path, HierarchyFileType fileType)
+		public string OpenHierarchy(string path, CreateFileType fileType)
 		{
 			string objectId;
 			try
@@ -114,7 +114,7 @@ namespace OneNoteBridge
 			return objectId;
 		}
 
-		public string Sanitize(string sectionId)
+		public string CreateNewPage(string sectionId)
 		{
 			string pageId;
 			try
@@ -128,7 +128,7 @@ namespace OneNoteBridge
 			return pageId;
 		}
 
-		public void Touch(string pageXml, DateTime? modifyDate = null)
+		public void UpdatePageContent(string pageXml, DateTime? modifyDate = null)
 		{
 			try
 			{
@@ -140,14 +140,14 @@ namespace OneNoteBridge
 			}
 		}
 
-		public void Delete(string objectId)
+		public void DeleteHierarchy(string objectId)
 		{
 			// Unlike the other calls, a failure here reaches the caller as the raw interop
 			// exception instead of OneNoteException.
 			application.DeleteHierarchy(objectId, DateTime.MinValue);
 		}
 
-		public void Rename(string pageId, string objectId)
+		public void DeletePageContent(string pageId, string objectId)
 		{
 			try
 			{

@@ -1,7 +1,7 @@
-namespace FileNaming
+namespace OneNoteApplication
 {
 	/// <summary>Cast to OneNote's SpecialLocation, so the values are OneNote's.</summary>
-	internal enum SpecialLocationKind
+	internal enum SpecialLocation
 	{
 		DefaultNotebookFolder = 2
 	}

@@ -1,7 +1,7 @@
-namespace FileNaming
+namespace OneNoteApplication
 {
 	/// <summary>Cast to OneNote's CreateFileType, so the values are OneNote's.</summary>
-	internal enum HierarchyFileType
+	internal enum CreateFileType
 	{
 		Notebook = 1,
 		Section = 3
