@@ -381,7 +381,7 @@ namespace NoteImport
 			{
 				XmlPayloadInjector injector = new XmlPayloadInjector(embedded);
 				this.elements.Add(injector);
-				embedded.ReplaceWith(((XmlMarkerBase)injector).GetMarker());
+				embedded.ReplaceWith(injector.GetMarker());
 			}
 			
 			foreach(XElement written in root.Descendants(Strings.StringTable.GetString(57108)).ToArray())
@@ -469,7 +469,7 @@ namespace NoteImport
 					for(;;) try
 					{
 						// The marker stands in for the resource hash when the file is fetched.
-						Resource resource = this.noteStore.GetResourceByHash(this.authenticationToken, this.note.Guid, injector.GetMarker(), true, false, false);
+						Resource resource = this.noteStore.GetResourceByHash(this.authenticationToken, this.note.Guid, injector.GetHash(), true, false, false);
 						injector.InjectPayload(nodes, resource.Data.Body, resource.Attributes.FileName);
 						break;
 					}

@@ -97,7 +97,7 @@ namespace NoteImport
             {
                 // The version check runs first. An unsupported client raises an error that cannot
                 // continue, and no start message or image is loaded.
-                bool supported = this.m_userStore.IsClientSupported(Resources.Application_Name, RuntimeDefaults.Priority, RuntimeDefaults.MinorVersion);
+                bool supported = this.m_userStore.IsClientSupported(Resources.Application_Name, RuntimeDefaults.MajorVersion, RuntimeDefaults.MinorVersion);
                 if (!supported)
                 {
                     throw new StoreException(Resources.Evernote_IvalidUserStoreVersion, false, null);
@@ -281,14 +281,14 @@ namespace NoteImport
                     this.m_view.SetProgress((i + 0.6f) / selectedIndices.Length, true, null);
                     NoteProcessor.IncrementNoteCounter();
                     noteFilter.NotebookGuid = this.m_notebooks[notebookIndex].Guid;
-                    List<Note> list = this.m_noteStore.FindNotes(this.m_authToken, noteFilter, 0, RuntimeConfig.MaxEntries).Notes;
+                    List<Note> notes = this.m_noteStore.FindNotes(this.m_authToken, noteFilter, 0, RuntimeConfig.MaxEntries).Notes;
                     // At most RuntimeConfig.MaxEntries notes are fetched, starting at offset 0. A
                     // null or empty list creates no section for that notebook.
-                    if ((list != null) && (list.Count != 0))
+                    if ((notes != null) && (notes.Count != 0))
                     {
                         string sectionPath = Path.Combine(targetPath, this.m_notebooks[notebookIndex].Name + "/");
                         string sectionId = NotebookXmlHelper.GetApplication().OpenHierarchy(sectionPath, CreateFileType.Section);
-                        foreach (var note in list)
+                        foreach (var note in notes)
                         {
                             // A note rejected by CaptureNote is skipped before any token refresh
                             // or conversion.
@@ -324,15 +324,15 @@ namespace NoteImport
 
         /// <summary>
         /// Runs when encrypted content needs a password. If skipping is chosen or the prompt is
-        /// cancelled, the password is set to null and the retry count is raised. The prompt form is
-        /// created once and reused.
+        /// cancelled, the password is set to null and the note's count of skipped encrypted blocks
+        /// is raised. The prompt form is created once and reused.
         /// </summary>
         private void OnPasswordRequested(CipherRequest request)
         {
             if (this.m_importItem.SkipEncryptedContent())
             {
                 request.SetPassword(null);
-                NoteProcessor.IncrementRetryCount();
+                NoteProcessor.IncrementCryptedSkipped();
                 return;
             }
             if (this.m_passwordForm == null)
@@ -343,7 +343,7 @@ namespace NoteImport
             if (!this.m_view.ShowModal(this.m_passwordForm))
             {
                 request.SetPassword(null);
-                NoteProcessor.IncrementRetryCount();
+                NoteProcessor.IncrementCryptedSkipped();
             }
         }
 

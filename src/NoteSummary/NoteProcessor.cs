@@ -13,15 +13,15 @@ namespace NoteSummary
     {
         private readonly List<ErrorEntry> errors;
         private int index;
-        private int TotalTags;
-        private object Name;
+        private int cryptedSkipped;
+        private string title;
         /// <summary>
         /// This list and the counters are static, and nothing here clears them, so they cover the
         /// whole run.
         /// </summary>
         private static List<NoteProcessor> list = new List<NoteProcessor>();
         private static int TotalNotes;
-        private static object obj;
+        private static NoteProcessor current;
         private static bool hasFailures;
         private static bool hasErrorDetails;
         private ResultStatus state;
@@ -37,7 +37,7 @@ namespace NoteSummary
         private NoteProcessor(int index, Note note)
         {
             this.index = index;
-            Name = note.Title;
+            title = note.Title;
             errors = new List<ErrorEntry>();
             // A note stays Failed unless SetStatus is called, so an aborted note is counted as
             // failed.
@@ -49,42 +49,42 @@ namespace NoteSummary
             ++TotalNotes;
         }
 
-        public static bool CaptureNote(object o)
+        public static bool CaptureNote(Note note)
         {
-            // This becomes the current note. IncrementRetryCount, AddError and SetStatus all act
-            // on it through obj, so CaptureNote must run first for each note.
-            obj = new NoteProcessor(TotalNotes, (Note)o);
-            list.Add((NoteProcessor)obj);
+            // This becomes the current note. IncrementCryptedSkipped, AddError and SetStatus all
+            // act on it through current, so CaptureNote must run first for each note.
+            current = new NoteProcessor(TotalNotes, note);
+            list.Add(current);
 
-            List<Resource> resources = ((Note)o).Resources;
+            List<Resource> resources = note.Resources;
             // A null Resources list counts as not holding a single resource, so the note is kept.
             bool hasSingleResource = resources != null && resources.Count == 1;
 
             if (hasSingleResource && resources[0].Mime == "application/vnd.evernote.ink")
             {//skip notes holding a single ink resource
-                ((NoteProcessor)obj).state = ResultStatus.Skipped;
-                // After a skip obj is null, so the per-note calls must not follow until the next
+                current.state = ResultStatus.Skipped;
+                // After a skip current is null, so the per-note calls must not follow until the next
                 // CaptureNote.
-                obj = null;
+                current = null;
                 return false;
             }
 
             return true;
         }
 
-        public static void IncrementRetryCount()
+        public static void IncrementCryptedSkipped()
         {
-            ++((NoteProcessor)obj).TotalTags;
+            ++current.cryptedSkipped;
         }
 
         public static void AddError(object o, string data = null)
         {
-            ((NoteProcessor) obj).errors.Add(new ErrorEntry {Subject = o, Message = data});
+            current.errors.Add(new ErrorEntry {Subject = o, Message = data});
         }
 
         public static void SetStatus(bool executed = true)
         {
-            ((NoteProcessor)obj).state = executed ? ResultStatus.Success : ResultStatus.Partial;
+            current.state = executed ? ResultStatus.Success : ResultStatus.Partial;
         }
 
         public static string BuildSummaryReport()
@@ -95,13 +95,13 @@ namespace NoteSummary
             int errorCount = list.Where(q => q.state == ResultStatus.Success || q.state == ResultStatus.Partial).Sum(q => q.errors.Count);
             int failedCount = list.Count(q => q.state == ResultStatus.Failed);
             int skippedCount = list.Count(q => q.state == ResultStatus.Skipped);
-            int cryptedSkippedCount = list.Where(q => q.state == ResultStatus.Success || q.state == ResultStatus.Partial).Sum(q => q.TotalTags);
+            int cryptedSkippedCount = list.Where(q => q.state == ResultStatus.Success || q.state == ResultStatus.Partial).Sum(q => q.cryptedSkipped);
 
             // Both flags are set only here, so GetFailureFlag and GetErrorFlag return false until
             // the summary has been built.
             hasFailures = errorCount + failedCount > 0;
             // Unlike errorCount, this looks at errors on every note, including failed ones.
-            hasErrorDetails = hasFailures && list.SelectMany(q => q.errors).Any(e => !string.IsNullOrEmpty((string)e.Message));
+            hasErrorDetails = hasFailures && list.SelectMany(q => q.errors).Any(e => !string.IsNullOrEmpty(e.Message));
 
             var log = new StringBuilder();
 
@@ -138,33 +138,33 @@ namespace NoteSummary
         {
             var log = new StringBuilder();
 
-            foreach (var elem in list)
+            foreach (var note in list)
             {
-                log.AppendFormat(Resources.Summary_StartNote, elem.Name);
+                log.AppendFormat(Resources.Summary_StartNote, note.title);
                 log.AppendLine();
 
-                if (elem.TotalTags > 0)
+                if (note.cryptedSkipped > 0)
                 {
-                    log.AppendFormat(Resources.Summary_CryptedSkipped, elem.TotalTags);
+                    log.AppendFormat(Resources.Summary_CryptedSkipped, note.cryptedSkipped);
                     log.AppendLine();
                 }
 
-                foreach (var error in elem.errors)
+                foreach (var error in note.errors)
                 {
                     log.AppendLine(Resources.Summary_ErrorOccured);
                     log.AppendLine(error.Subject.ToString());
 
-                    if (!string.IsNullOrEmpty((string)error.Message))
+                    if (!string.IsNullOrEmpty(error.Message))
                     {
                         log.AppendLine(Resources.Summary_ErrorInfo);
-                        log.AppendLine((string)error.Message);
+                        log.AppendLine(error.Message);
                     }
 
                     log.AppendLine();
                 }
 
                 string result;
-                switch (elem.state)
+                switch (note.state)
                 {
                     case ResultStatus.Partial:
                         result = Resources.Summary_ResultPartially;
@@ -172,7 +172,7 @@ namespace NoteSummary
                     case ResultStatus.Success:
                         // A Success note with recorded errors is reported as finished with errors
                         // rather than plain success.
-                        result = elem.errors.Count > 0
+                        result = note.errors.Count > 0
                             ? Resources.Summary_ResultWithErrors
                             : Resources.Summary_ResultSuccess;
                         break;
@@ -206,24 +206,24 @@ namespace NoteSummary
 
         internal static void WriteErrorLines(object o)
         {
-            var sw = (TextWriter)o;
+            var writer = (TextWriter)o;
             // Each error is paired with its note's title, so one note with two errors gives two
             // entries.
-            var errorItems = list.SelectMany(p => p.errors, (p, e) => new { noteName = (string)p.Name, error = e });
+            var errorItems = list.SelectMany(p => p.errors, (p, e) => new { noteName = p.title, error = e });
 
             foreach (var item in errorItems)
             {
-                sw.Write(Resources.Summary_ErrorOccured);
-                sw.WriteLine(item.noteName);
-                sw.WriteLine(item.error.Subject);
+                writer.Write(Resources.Summary_ErrorOccured);
+                writer.WriteLine(item.noteName);
+                writer.WriteLine(item.error.Subject);
 
-                if (!string.IsNullOrEmpty((string)item.error.Message))
+                if (!string.IsNullOrEmpty(item.error.Message))
                 {
-                    sw.WriteLine(Resources.Summary_ErrorInfo);
-                    sw.WriteLine((string)item.error.Message);
+                    writer.WriteLine(Resources.Summary_ErrorInfo);
+                    writer.WriteLine(item.error.Message);
                 }
 
-                sw.WriteLine();
+                writer.WriteLine();
             }
         }
 
@@ -243,7 +243,7 @@ namespace NoteSummary
         private class ErrorEntry
         {
             public object Subject;
-            public object Message;
+            public string Message;
         }
     }
 }

@@ -304,14 +304,14 @@ namespace NotebookImport
             return System.Xml.Linq.XDocument.Parse( (string) o );
         }
 
-        internal static object CombineName( object o, object o1 )
+        internal static object CombineName( object o, object name )
         {
-            return (System.Xml.Linq.XNamespace) o + (string) o1;
+            return (System.Xml.Linq.XNamespace) o + (string) name;
         }
 
-        internal static object GetChildElement( object o, object o1 )
+        internal static object GetChildElement( object o, object name )
         {
-            return ( (System.Xml.Linq.XContainer) o ).Element( (System.Xml.Linq.XName) o1 );
+            return ( (System.Xml.Linq.XContainer) o ).Element( (System.Xml.Linq.XName) name );
         }
 
         internal static object GetNewNotebookName()
@@ -319,9 +319,9 @@ namespace NotebookImport
             return Ever2One.Properties.Resources.Import_NewNotebookName;
         }
 
-        internal static object ConcatStrings( object o, object o1 )
+        internal static object ConcatStrings( object o, object suffix )
         {
-            return string.Concat( o, o1 );
+            return string.Concat( o, suffix );
         }
 
         internal static object ToXName( object o )
@@ -329,9 +329,9 @@ namespace NotebookImport
             return (System.Xml.Linq.XName) (string) o;
         }
 
-        internal static object GetAttribute( object o, object o1 )
+        internal static object GetAttribute( object o, object name )
         {
-            return ( (System.Xml.Linq.XElement) o ).Attribute( (System.Xml.Linq.XName) o1 );
+            return ( (System.Xml.Linq.XElement) o ).Attribute( (System.Xml.Linq.XName) name );
         }
 
         internal static object GetAttributeValue( object o )
@@ -339,9 +339,9 @@ namespace NotebookImport
             return ( (System.Xml.Linq.XAttribute) o ).Value;
         }
 
-        internal static bool AreStringsEqual( object o, object o1 )
+        internal static bool AreStringsEqual( object o, object other )
         {
-            return (string) o == (string) o1;
+            return (string) o == (string) other;
         }
 
         internal static int ParseInt( object o )
@@ -360,26 +360,26 @@ namespace NotebookImport
         }
 
         /// <summary>
-        /// The result is at least o1 and less than o2.
+        /// The result is at least minValue and less than maxValue.
         /// </summary>
-        internal static int NextRandom( object o, int o1, int o2 )
+        internal static int NextRandom( object o, int minValue, int maxValue )
         {
-            return ( (System.Random) o ).Next( o1, o2 );
+            return ( (System.Random) o ).Next( minValue, maxValue );
         }
 
-        internal static void AddChild( object o, object o1 )
+        internal static void AddChild( object o, object content )
         {
-            ( (System.Xml.Linq.XContainer) o ).Add( o1 );
+            ( (System.Xml.Linq.XContainer) o ).Add( content );
         }
 
-        internal static void AddAfterNode( object o, object o1 )
+        internal static void AddAfterNode( object o, object content )
         {
-            ( (System.Xml.Linq.XNode) o ).AddAfterSelf( o1 );
+            ( (System.Xml.Linq.XNode) o ).AddAfterSelf( content );
         }
 
-        internal static void AddFirstChild( object o, object o1 )
+        internal static void AddFirstChild( object o, object content )
         {
-            ( (System.Xml.Linq.XContainer) o ).AddFirst( o1 );
+            ( (System.Xml.Linq.XContainer) o ).AddFirst( content );
         }
     }
 }

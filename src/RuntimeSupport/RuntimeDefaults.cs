@@ -6,7 +6,7 @@ namespace RuntimeSupport
 	/// </summary>
 	internal static class RuntimeDefaults
 	{
-		public const short Priority = 1;
+		public const short MajorVersion = 1;
 
 		public const short MinorVersion = 17;
 	}

@@ -4,7 +4,7 @@ using Core;
 
 namespace XmlAttributeUpdates
 {
-	internal class ParentAttributeUpdater : XmlMarkerBase, Core.INodesPage, Core.ElementBase
+	internal class ParentAttributeUpdater : XmlMarkerBase, INodesPage
 	{
 		public ParentAttributeUpdater(XElement element)
 		{

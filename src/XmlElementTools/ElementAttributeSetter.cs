@@ -6,7 +6,7 @@ using Core;
 
 namespace XmlElementTools
 {
-	internal class ElementAttributeSetter : XmlMarkerBase, Core.INodesPage, Core.ElementBase
+	internal class ElementAttributeSetter : XmlMarkerBase, INodesPage
 	{
 		public ElementAttributeSetter(XElement element)
 		{
@@ -16,19 +16,19 @@ namespace XmlElementTools
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ProcessNodes(IEnumerable<XElement> sourceTNodes)
 		{
-			XElement idTNode = this.FindMarkedElement(sourceTNodes);
-			if (idTNode == null)
+			XElement markedNode = this.FindMarkedElement(sourceTNodes);
+			if (markedNode == null)
 			{
 				return;
 			}
 			// Matches must have the marked node's parent as their grandparent; SingleOrDefault
 			// throws if more than one does, and none leaves the page unchanged.
-			XElement xelement = (from number in idTNode.Document.Descendants(NotebookImport.NotebookXmlHelper.OneNamespace + Strings.StringTable.sLAt8aaXx(64592)) where number.Parent.Parent == idTNode.Parent select number).SingleOrDefault<XElement>();
-			if (xelement == null)
+			XElement match = (from number in markedNode.Document.Descendants(NotebookImport.NotebookXmlHelper.OneNamespace + Strings.StringTable.sLAt8aaXx(64592)) where number.Parent.Parent == markedNode.Parent select number).SingleOrDefault<XElement>();
+			if (match == null)
 			{
 				return;
 			}
-			xelement.SetAttributeValue(Strings.StringTable.sLAt8aaXx(64608), 1);
+			match.SetAttributeValue(Strings.StringTable.sLAt8aaXx(64608), 1);
 		}
 	}
 }

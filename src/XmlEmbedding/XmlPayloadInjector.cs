@@ -12,16 +12,16 @@ namespace XmlEmbedding {
     /// data or as a temp file that the page references.
     /// </summary>
     internal class XmlPayloadInjector : XmlMarkerBase {
-        private object payload;
+        private object hash;
         private object kind;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public XmlPayloadInjector(XElement element) {
-            payload = Normalize(GetAttributeValue(GetAttribute(element, ToXName("hash"))));
+            hash = HexToBytes(GetAttributeValue(GetAttribute(element, ToXName("hash"))));
             kind = GetAttributeValue(GetAttribute(element, ToXName("type")));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public byte[] GetMarker() {
-            return (byte[])payload;
+        public byte[] GetHash() {
+            return (byte[])hash;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool IsEmbeddedBase64() {
@@ -116,7 +116,7 @@ namespace XmlEmbedding {
             return ((XAttribute)attribute).Value;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object Normalize(object hex) {
+        internal static object HexToBytes(object hex) {
             return AppHelpers.HexStringToBytes(hex);
         }
     }

@@ -6,32 +6,32 @@ using NotebookImport;
 using Core;
 
 namespace XmlRegrouping {
-    class RangeGrouper : Core.INodesPage, ElementBase {
+    class RangeGrouper : INodesPage {
         private string startMarker_;
         private string endMarker_;
         private int sameCount_;
         /// <summary>
         /// Depth counts the outer entry as 1, so two nested OE levels below it give sameCount_ 3.
         /// </summary>
-        public RangeGrouper(XElement o) {
+        public RangeGrouper(XElement outerEntry) {
             startMarker_ = Guid.NewGuid().ToString();
             endMarker_ = Guid.NewGuid().ToString();
             sameCount_ = 1;
-            XElement m = o;
-            while (m.Element("OE") != null) {
-                m = m.Element("OE");
+            XElement innermost = outerEntry;
+            while (innermost.Element("OE") != null) {
+                innermost = innermost.Element("OE");
                 sameCount_++;
             }
-            m.Name = "TN";
-            m.AddFirst(startMarker_);
-            m.Add(endMarker_);
-            if (m == o) {
-                o.RemoveAttributes();
+            innermost.Name = "TN";
+            innermost.AddFirst(startMarker_);
+            innermost.Add(endMarker_);
+            if (innermost == outerEntry) {
+                outerEntry.RemoveAttributes();
                 return;
             }
-            m.RemoveAttributes();
+            innermost.RemoveAttributes();
             // The innermost entry replaces the outer one, dropping the wrapping levels.
-            o.ReplaceWith(m);
+            outerEntry.ReplaceWith(innermost);
         }
         public void ProcessNodes(IEnumerable<XElement> sourceTNodes) {
             // SingleOrDefault throws if several text nodes contain the marker.
@@ -52,18 +52,18 @@ namespace XmlRegrouping {
                     return;
                 }
                 XElement blockContainer = new XElement(NotebookXmlHelper.OneNamespace + "MathjaxBlock");
-                XElement p = new XElement(NotebookXmlHelper.OneNamespace + "OE");
-                blockContainer.Add(p);
+                XElement blockEntry = new XElement(NotebookXmlHelper.OneNamespace + "OE");
+                blockContainer.Add(blockEntry);
                 if (sameCount_ > 1) {
-                    p.Add(new XAttribute("SameCount", sameCount_));
+                    blockEntry.Add(new XAttribute("SameCount", sameCount_));
                 }
                 // Anchored after endOE before any removal, so the block keeps its place.
                 endOE.AddAfterSelf(blockContainer);
                 // ToArray snapshots the in-between siblings before they are detached.
-                var list = parentOE.Elements().Where(element => element.IsAfter(startOE) && element.IsBefore(endOE)).ToArray();
-                foreach (var element in list) {
+                var between = parentOE.Elements().Where(element => element.IsAfter(startOE) && element.IsBefore(endOE)).ToArray();
+                foreach (var element in between) {
                     element.Remove();
-                    p.Add(element);
+                    blockEntry.Add(element);
                 }
                 startOE.Remove();
             }

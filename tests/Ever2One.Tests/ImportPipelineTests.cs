@@ -96,7 +96,7 @@ namespace Ever2One.Tests
 		{
 			XElement item = new XElement("p", new XElement("en-todo", new XAttribute("checked", "true")), "buy milk");
 			AttributeWriter writer = new AttributeWriter(item.Elements().First());
-			item.Elements().First().ReplaceWith(((Core.XmlMarkerBase)writer).GetMarker());
+			item.Elements().First().ReplaceWith(writer.GetMarker());
 			XElement page = Page(Entry(item.Value));
 
 			writer.AppendAttribute(Texts(page), 7);
@@ -113,11 +113,11 @@ namespace Ever2One.Tests
 		{
 			XElement media = new XElement("en-media", new XAttribute("hash", "0a1bff"), new XAttribute("type", Strings.StringTable.sLAt8aaXx(58360)));
 			XmlPayloadInjector injector = new XmlPayloadInjector(media);
-			XElement page = Page(Entry("before" + ((Core.XmlMarkerBase)injector).GetMarker()), Entry("after"));
+			XElement page = Page(Entry("before" + injector.GetMarker()), Entry("after"));
 
 			injector.InjectPayload(Texts(page), new byte[] { 1, 2, 3 }, "a.png");
 
-			Assert.Equal(new byte[] { 0x0a, 0x1b, 0xff }, injector.GetMarker());
+			Assert.Equal(new byte[] { 0x0a, 0x1b, 0xff }, injector.GetHash());
 			XElement container = page.Elements().ElementAt(1);
 			Assert.Equal(One + Strings.StringTable.sLAt8aaXx(58438), container.Name);
 			Assert.Equal(Convert.ToBase64String(new byte[] { 1, 2, 3 }), container.Descendants(One + Strings.StringTable.sLAt8aaXx(58460)).Single().Value);
@@ -128,7 +128,7 @@ namespace Ever2One.Tests
 		public void MarkMissingOnlyClearsTheMarker()
 		{
 			XmlPayloadInjector injector = new XmlPayloadInjector(new XElement("en-media", new XAttribute("hash", "00"), new XAttribute("type", "x")));
-			XElement page = Page(Entry("text" + ((Core.XmlMarkerBase)injector).GetMarker()));
+			XElement page = Page(Entry("text" + injector.GetMarker()));
 
 			injector.MarkMissing(Texts(page));
 
