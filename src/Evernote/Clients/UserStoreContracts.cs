@@ -46,7 +46,7 @@ namespace Evernote.Clients
       public Ever2One.Evernote.EDAM.UserStore.AuthenticationResult AuthenticateWithToken(string authenticationToken)
       {
         UserStoreContracts.refreshAuthentication_args args = new UserStoreContracts.refreshAuthentication_args();
-        SetAuthenticationToken(args, authenticationToken);
+        SetRefreshAuthenticationToken(args, authenticationToken);
         UserStoreContracts.refreshAuthentication_result result = new UserStoreContracts.refreshAuthentication_result();
         string name = Strings.StringTable.GetString(67770);
         Call(name, args, WriteRefreshAuthenticationArgs, result, ReadRefreshAuthenticationResult);
@@ -232,7 +232,7 @@ namespace Evernote.Clients
           { return ((UserStoreContracts.authenticate_result)o).SystemException; }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-          internal static void SetAuthenticationToken(object o, object value)
+          internal static void SetRefreshAuthenticationToken(object o, object value)
           { ((UserStoreContracts.refreshAuthentication_args)o).AuthenticationToken = (string)value; }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -326,9 +326,9 @@ namespace Evernote.Clients
       protected System.Collections.Generic.Dictionary<string, UserStoreProcessor.ProcessFunction> processMap = new System.Collections.Generic.Dictionary<string, UserStoreProcessor.ProcessFunction>();
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-          public UserStoreProcessor(UserStoreContracts.IUserStore o)
+          public UserStoreProcessor(UserStoreContracts.IUserStore userStore)
           {
-            handler = o;
+            handler = userStore;
             // Indexer assignment replaces an existing entry instead of throwing. A repeated name
             // would leave only the last function registered.
             processMap[Strings.StringTable.GetString(67714)] = new UserStoreProcessor.ProcessFunction(ProcessCheckVersion);

@@ -9,7 +9,7 @@ namespace Ever2One.Evernote.Parser
     // The resource prefix is prepended with no separator. string.Concat treats a null message as
     // empty, leaving only the prefix.
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public ParsingException(string message) : base((string) ConcatMessage(GetParsingNote(), message))
+    public ParsingException(string message) : base((string) ConcatMessage(GetErrorParsingNote(), message))
     {
       CheckRuntime();
     }
@@ -21,7 +21,7 @@ namespace Ever2One.Evernote.Parser
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static object GetParsingNote()
+    internal static object GetErrorParsingNote()
     {
       return Properties.Resources.Import_ErrorParsingNote;
     }

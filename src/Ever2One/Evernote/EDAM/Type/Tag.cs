@@ -90,14 +90,14 @@ namespace Ever2One.Evernote.EDAM.Type
 				TField tfield = iprot.ReadFieldBegin();
 				if (tfield.Type != TType.Stop)
 				{
-					int num = tfield.ID;
-					if (num != 1)
+					int fieldId = tfield.ID;
+					if (fieldId != 1)
 					{
-						if (num != 2)
+						if (fieldId != 2)
 						{
-							if (num != 3)
+							if (fieldId != 3)
 							{
-								if (num != 4)
+								if (fieldId != 4)
 								{
 									// Unknown field IDs and wrong wire types are skipped so the
 									// stream stays aligned and unexpected fields do not abort the
