@@ -7,7 +7,7 @@ namespace Eventing
     {
         private static object syncRoot;
 
-        private static object instance;
+        private static EventHub instance;
 
         /// <summary>
         ///     Singleton
@@ -25,7 +25,7 @@ namespace Eventing
                 }
             }
 
-            return (EventHub)instance;
+            return instance;
         }
 
         /// <summary>

@@ -4,19 +4,19 @@ namespace Faults
 {
     internal class StoreException : Exception
     {
-        private object reason;
+        private string reason;
 
         private bool isFatal;
 
         public string Reason()
         {
-            return (string)reason;
+            return reason;
         }
 
         public bool HasReason()
         {
             // A null or empty reason both count as no reason.
-            return !string.IsNullOrEmpty((string)reason);
+            return !string.IsNullOrEmpty(reason);
         }
 
         public bool IsFatal()

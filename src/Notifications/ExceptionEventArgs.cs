@@ -4,7 +4,7 @@ namespace Notifications
 {
     internal class ExceptionEventArgs
     {
-        private object error;
+        private Exception error;
 
         public ExceptionEventArgs(Exception error)
         {
@@ -13,7 +13,7 @@ namespace Notifications
 
         public Exception Error()
         {
-            return (Exception)error;
+            return error;
         }
     }
 }

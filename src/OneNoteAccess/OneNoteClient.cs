@@ -10,7 +10,7 @@ namespace OneNoteAccess
         /// Shared by every instance. The constructor creates it only when absent, but TryConnect
         /// always replaces it.
         /// </summary>
-        static object _oneNote;
+        static Microsoft.Office.Interop.OneNote.ApplicationClass _oneNote;
 
 		public OneNoteClient()
 		{
@@ -27,7 +27,7 @@ namespace OneNoteAccess
                 // The default notebook folder is read only as a probe. Its value is discarded, and
                 // reaching return means OneNote answered.
                 string s;
-                ( (Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetSpecialLocation(Microsoft.Office.Interop.OneNote.SpecialLocation.slDefaultNotebookFolder, out s);
+                _oneNote.GetSpecialLocation(Microsoft.Office.Interop.OneNote.SpecialLocation.slDefaultNotebookFolder, out s);
                 return true;
             }
             catch
@@ -44,7 +44,7 @@ namespace OneNoteAccess
             string path;
             try
             {
-                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetSpecialLocation((Microsoft.Office.Interop.OneNote.SpecialLocation)location, out path);
+                _oneNote.GetSpecialLocation((Microsoft.Office.Interop.OneNote.SpecialLocation)location, out path);
             }
             catch (Exception ex)
             {
@@ -57,10 +57,10 @@ namespace OneNoteAccess
         /// Unlike most calls here, failures surface as the raw interop exception, not
         /// OneNoteException.
         /// </summary>
-        public string GetHierarchy(string path, OneNoteApplication.HierarchyScope scope)
+        public string GetHierarchy(string startNodeId, OneNoteApplication.HierarchyScope scope)
         {
             string sections;
-            ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetHierarchy(path, (Microsoft.Office.Interop.OneNote.HierarchyScope)scope, out sections);
+            _oneNote.GetHierarchy(startNodeId, (Microsoft.Office.Interop.OneNote.HierarchyScope)scope, out sections);
             return sections;
         }
 
@@ -72,7 +72,7 @@ namespace OneNoteAccess
             string content;
             try
             {
-                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetPageContent(pageId, out content,
+                _oneNote.GetPageContent(pageId, out content,
                     Microsoft.Office.Interop.OneNote.PageInfo.piBasic, Microsoft.Office.Interop.OneNote.XMLSchema.xs2010);
             }
             catch (Exception ex)
@@ -82,12 +82,12 @@ namespace OneNoteAccess
             return content;
         }
 
-        public string GetBinaryPageContent(string pageId, string calleeId)
+        public string GetBinaryPageContent(string pageId, string callbackId)
         {
             string content;
             try
             {
-                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).GetBinaryPageContent(pageId, calleeId, out content);
+                _oneNote.GetBinaryPageContent(pageId, callbackId, out content);
             }
             catch (Exception ex)
             {
@@ -101,7 +101,7 @@ namespace OneNoteAccess
             string pathId;
             try
             {
-                ( (Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).OpenHierarchy(path, null, out pathId, (Microsoft.Office.Interop.OneNote.CreateFileType)createOption);
+                _oneNote.OpenHierarchy(path, null, out pathId, (Microsoft.Office.Interop.OneNote.CreateFileType)createOption);
             }
             catch (Exception ex)
             {
@@ -115,7 +115,7 @@ namespace OneNoteAccess
             string idPage;
             try
             {
-                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).CreateNewPage(sectionId, out idPage,
+                _oneNote.CreateNewPage(sectionId, out idPage,
                     Microsoft.Office.Interop.OneNote.NewPageStyle.npsDefault);
             }
             catch (Exception ex)
@@ -138,7 +138,7 @@ namespace OneNoteAccess
         {
             try
             {
-                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).UpdatePageContent(xmlDocument, modifyDate, schema);
+                _oneNote.UpdatePageContent(xmlDocument, modifyDate, schema);
             }
             catch (Exception ex)
             {
@@ -151,14 +151,14 @@ namespace OneNoteAccess
         /// </summary>
         public void DeleteHierarchy(string objectId)
         {
-            ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).DeleteHierarchy(objectId, DateTime.MinValue);
+            _oneNote.DeleteHierarchy(objectId, DateTime.MinValue);
         }
 
-        public void DeletePageContent(string sectionId, string pageId)
+        public void DeletePageContent(string pageId, string objectId)
         {
             try
             {
-                ((Microsoft.Office.Interop.OneNote.ApplicationClass)_oneNote).DeletePageContent(sectionId, pageId,
+                _oneNote.DeletePageContent(pageId, objectId,
                     DateTime.MinValue);
             }
             catch (Exception ex)

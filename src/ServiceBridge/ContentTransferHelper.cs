@@ -58,7 +58,7 @@ namespace ServiceBridge
             var commonService = CreateService<CommonService>();
             try
             {
-                var handle = (string)WriteContent2(commonService, type, null);
+                var handle = (string)WriteContent(commonService, type, null);
                 if (IsEmpty(handle))
                 {
                     return false;
@@ -280,7 +280,7 @@ namespace ServiceBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object WriteContent2(object service, ContentType type, object name)
+        internal static object WriteContent(object service, ContentType type, object name)
         {
             return ((CommonService)service).WriteContent(type, (string)name);
         }
