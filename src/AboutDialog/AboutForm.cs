@@ -10,33 +10,33 @@ namespace AboutDialog
     internal class AboutForm : Form
     {
         private IContainer components = null;
-        private PictureBox pictureBox;
-        private Label label2;
-        private Button button1;
-        private PictureBox iconPanel;
-        private Label iconLabel;
-        private LinkLabel linkLabel1;
-        private LinkLabel linkLabel2;
-        private Label label1;
+        private PictureBox logoPictureBox;
+        private Label versionLabel;
+        private Button okButton;
+        private PictureBox titlePictureBox;
+        private Label versionCaptionLabel;
+        private LinkLabel supportPageLink;
+        private LinkLabel supportMailLink;
+        private Label supportPageLabel;
 
         #region Methods
 
         public AboutForm()
         {
-            // Runs first: label2 is null until this call, and the caption set below must replace
+            // Runs first: versionLabel is null until this call, and the caption set below must replace
             // the "Ever2One" title set in here.
             this.InitializeComponent();
 
             this.Text = string.Format("Caption: " + Resources.Application_Name, new object[0]);
-            this.label2.Text = AppHelpers.GetVersionString();
+            this.versionLabel.Text = AppHelpers.GetVersionString();
         }
 
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void supportMailLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             AppHelpers.OpenProcessSafely(Resources.Application_SupportMail);
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void supportPageLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             AppHelpers.OpenProcessSafely(Resources.Application_Link);
         }
@@ -54,128 +54,128 @@ namespace AboutDialog
         }
 
         /// <summary>
-        /// button1 is both AcceptButton and CancelButton, so Enter, Esc and OK all close the dialog
+        /// okButton is both AcceptButton and CancelButton, so Enter, Esc and OK all close the dialog
         /// with DialogResult.Cancel.
         /// </summary>
         private void InitializeComponent()
         {
-            pictureBox = new PictureBox();
-            label2 = new Label();
-            button1 = new Button();
-            iconPanel = new PictureBox();
-            iconLabel = new Label();
-            linkLabel1 = new LinkLabel();
-            linkLabel2 = new LinkLabel();
-            label1 = new Label();
+            logoPictureBox = new PictureBox();
+            versionLabel = new Label();
+            okButton = new Button();
+            titlePictureBox = new PictureBox();
+            versionCaptionLabel = new Label();
+            supportPageLink = new LinkLabel();
+            supportMailLink = new LinkLabel();
+            supportPageLabel = new Label();
 
-            ((ISupportInitialize)(this.pictureBox)).BeginInit();
-            ((ISupportInitialize)(this.iconPanel)).BeginInit();
+            ((ISupportInitialize)(this.logoPictureBox)).BeginInit();
+            ((ISupportInitialize)(this.titlePictureBox)).BeginInit();
 
             this.SuspendLayout();
 
-            pictureBox.Image = Resources.Icon;
-            pictureBox.Location = new Point(12, 12);
-            pictureBox.Name = "Ever2One Logo";
-            pictureBox.Size = new Size(95, 83);
-            pictureBox.SizeMode = PictureBoxSizeMode.AutoSize;
-            pictureBox.TabIndex = 12;
-            pictureBox.TabStop = false;
+            logoPictureBox.Image = Resources.Icon;
+            logoPictureBox.Location = new Point(12, 12);
+            logoPictureBox.Name = "Ever2One Logo";
+            logoPictureBox.Size = new Size(95, 83);
+            logoPictureBox.SizeMode = PictureBoxSizeMode.AutoSize;
+            logoPictureBox.TabIndex = 12;
+            logoPictureBox.TabStop = false;
 
-            label2.AutoSize = true;
-            label2.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            label2.ForeColor = Color.FromArgb(99, 80, 58);
-            label2.Location = new Point(201, 56);
-            label2.Name = "Version";
-            label2.Size = new Size(0, 18);
-            label2.TabIndex = 0;
+            versionLabel.AutoSize = true;
+            versionLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            versionLabel.ForeColor = Color.FromArgb(99, 80, 58);
+            versionLabel.Location = new Point(201, 56);
+            versionLabel.Name = "Version";
+            versionLabel.Size = new Size(0, 18);
+            versionLabel.TabIndex = 0;
 
-            button1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            button1.DialogResult = DialogResult.Cancel;
-            button1.Location = new Point(331, 128);
-            button1.Name = "OK";
-            button1.Size = new Size(75, 23);
-            button1.TabIndex = 24;
-            button1.Text = "OK";
-            button1.UseVisualStyleBackColor = true;
+            okButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+            okButton.DialogResult = DialogResult.Cancel;
+            okButton.Location = new Point(331, 128);
+            okButton.Name = "OK";
+            okButton.Size = new Size(75, 23);
+            okButton.TabIndex = 24;
+            okButton.Text = "OK";
+            okButton.UseVisualStyleBackColor = true;
 
-            iconPanel.Image = Resources.Title;
-            iconPanel.Location = new Point(136, 12);
-            iconPanel.Name = "titleLabel";
-            iconPanel.Size = new Size(272, 26);
-            iconPanel.SizeMode = PictureBoxSizeMode.AutoSize;
-            iconPanel.TabIndex = 25;
-            iconPanel.TabStop = false;
+            titlePictureBox.Image = Resources.Title;
+            titlePictureBox.Location = new Point(136, 12);
+            titlePictureBox.Name = "titlePictureBox";
+            titlePictureBox.Size = new Size(272, 26);
+            titlePictureBox.SizeMode = PictureBoxSizeMode.AutoSize;
+            titlePictureBox.TabIndex = 25;
+            titlePictureBox.TabStop = false;
 
-            iconLabel.AutoSize = true;
-            iconLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            iconLabel.ForeColor = Color.FromArgb(99, 80, 58);
-            iconLabel.Location = new Point(133, 56);
-            iconLabel.Name = "Label6";
-            iconLabel.Size = new Size(62, 18);
-            iconLabel.TabIndex = 26;
-            iconLabel.Text = "Version ";
+            versionCaptionLabel.AutoSize = true;
+            versionCaptionLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            versionCaptionLabel.ForeColor = Color.FromArgb(99, 80, 58);
+            versionCaptionLabel.Location = new Point(133, 56);
+            versionCaptionLabel.Name = "versionCaptionLabel";
+            versionCaptionLabel.Size = new Size(62, 18);
+            versionCaptionLabel.TabIndex = 26;
+            versionCaptionLabel.Text = "Version ";
 
-            linkLabel1.ActiveLinkColor = Color.Blue;
-            linkLabel1.AutoSize = true;
-            linkLabel1.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            linkLabel1.LinkColor = Color.Blue;
-            linkLabel1.Location = new Point(133, 88);
-            linkLabel1.Name = "vendorLabel";
-            linkLabel1.Size = new Size(244, 16);
-            linkLabel1.TabIndex = 27;
-            linkLabel1.TabStop = true;
-            linkLabel1.Text = "Support page";
-            linkLabel1.VisitedLinkColor = Color.Blue;
-            linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(linkLabel1_LinkClicked);
+            supportPageLink.ActiveLinkColor = Color.Blue;
+            supportPageLink.AutoSize = true;
+            supportPageLink.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            supportPageLink.LinkColor = Color.Blue;
+            supportPageLink.Location = new Point(133, 88);
+            supportPageLink.Name = "vendorLabel";
+            supportPageLink.Size = new Size(244, 16);
+            supportPageLink.TabIndex = 27;
+            supportPageLink.TabStop = true;
+            supportPageLink.Text = "Support page";
+            supportPageLink.VisitedLinkColor = Color.Blue;
+            supportPageLink.LinkClicked += new LinkLabelLinkClickedEventHandler(supportPageLink_LinkClicked);
 
-            linkLabel2.ActiveLinkColor = Color.Blue;
-            linkLabel2.AutoSize = true;
-            linkLabel2.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            linkLabel2.LinkColor = Color.Blue;
-            linkLabel2.Location = new Point(133, 112);
-            linkLabel2.Name = "Support E-Mail";
-            linkLabel2.Size = new Size(102, 16);
-            linkLabel2.TabIndex = 28;
-            linkLabel2.TabStop = true;
-            linkLabel2.Text = "Support E-Mail";
-            linkLabel2.VisitedLinkColor = Color.Blue;
-            linkLabel2.LinkClicked += new LinkLabelLinkClickedEventHandler(linkLabel2_LinkClicked);
+            supportMailLink.ActiveLinkColor = Color.Blue;
+            supportMailLink.AutoSize = true;
+            supportMailLink.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            supportMailLink.LinkColor = Color.Blue;
+            supportMailLink.Location = new Point(133, 112);
+            supportMailLink.Name = "Support E-Mail";
+            supportMailLink.Size = new Size(102, 16);
+            supportMailLink.TabIndex = 28;
+            supportMailLink.TabStop = true;
+            supportMailLink.Text = "Support E-Mail";
+            supportMailLink.VisitedLinkColor = Color.Blue;
+            supportMailLink.LinkClicked += new LinkLabelLinkClickedEventHandler(supportMailLink_LinkClicked);
 
-            label1.AutoSize = true;
-            label1.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            label1.ForeColor = Color.FromArgb(99, 80, 58);
-            label1.Location = new Point(241, 56);
-            label1.Name = "Label";
-            label1.Size = new Size(39, 18);
-            label1.TabIndex = 26;
-            label1.Text = "Support page:";
-            label1.Visible = false;
+            supportPageLabel.AutoSize = true;
+            supportPageLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            supportPageLabel.ForeColor = Color.FromArgb(99, 80, 58);
+            supportPageLabel.Location = new Point(241, 56);
+            supportPageLabel.Name = "Label";
+            supportPageLabel.Size = new Size(39, 18);
+            supportPageLabel.TabIndex = 26;
+            supportPageLabel.Text = "Support page:";
+            supportPageLabel.Visible = false;
 
-            this.AcceptButton = this.button1;
+            this.AcceptButton = this.okButton;
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(211, 203, 192);
-            this.CancelButton = this.button1;
+            this.CancelButton = this.okButton;
             this.ClientSize = new Size(418, 158);
-            this.Controls.Add(this.linkLabel2);
-            this.Controls.Add(this.linkLabel1);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.iconLabel);
-            this.Controls.Add(this.iconPanel);
-            this.Controls.Add(this.pictureBox);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.supportMailLink);
+            this.Controls.Add(this.supportPageLink);
+            this.Controls.Add(this.supportPageLabel);
+            this.Controls.Add(this.versionCaptionLabel);
+            this.Controls.Add(this.titlePictureBox);
+            this.Controls.Add(this.logoPictureBox);
+            this.Controls.Add(this.versionLabel);
+            this.Controls.Add(this.okButton);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "Form1";
+            this.Name = "AboutForm";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Ever2One";
 
-            ((ISupportInitialize)(this.pictureBox)).EndInit();
-            ((ISupportInitialize)(this.iconPanel)).EndInit();
+            ((ISupportInitialize)(this.logoPictureBox)).EndInit();
+            ((ISupportInitialize)(this.titlePictureBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

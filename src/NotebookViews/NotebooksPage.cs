@@ -15,15 +15,15 @@ namespace NotebookViews
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TextBox pathTextBox;
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.CheckedListBox checkedListBox1;
+        private System.Windows.Forms.TextBox nameTextBox;
+        private System.Windows.Forms.CheckedListBox notebooksListBox;
         private System.Windows.Forms.Button buttonSelectAll;
         private System.Windows.Forms.Button buttonClear;
         private System.Windows.Forms.Button buttonChooseDirectory;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label locationLabel;
+        private System.Windows.Forms.Label nameLabel;
+        private System.Windows.Forms.Label newNotebookLabel;
+        private System.Windows.Forms.Label notebooksListLabel;
         private string _uploadFolderName;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -39,64 +39,64 @@ namespace NotebookViews
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-            this.checkedListBox1 = (new System.Windows.Forms.CheckedListBox());
-            this.textBox1 = (new System.Windows.Forms.TextBox());
-            this.label1 = (new System.Windows.Forms.Label());
-            this.label2 = (new System.Windows.Forms.Label());
+            this.notebooksListBox = (new System.Windows.Forms.CheckedListBox());
+            this.nameTextBox = (new System.Windows.Forms.TextBox());
+            this.notebooksListLabel = (new System.Windows.Forms.Label());
+            this.nameLabel = (new System.Windows.Forms.Label());
             this.buttonChooseDirectory = (new System.Windows.Forms.Button());
             this.pathTextBox = (new System.Windows.Forms.TextBox());
-            this.label3 = (new System.Windows.Forms.Label());
-            this.label4 = (new System.Windows.Forms.Label());
+            this.newNotebookLabel = (new System.Windows.Forms.Label());
+            this.locationLabel = (new System.Windows.Forms.Label());
             this.buttonSelectAll = (new System.Windows.Forms.Button());
             this.buttonClear = (new System.Windows.Forms.Button());
 
             ((this)).SuspendLayout();
             // 
-            // checkedListBox1
+            // notebooksListBox
             // 
-            this.checkedListBox1.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.notebooksListBox.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                             | System.Windows.Forms.AnchorStyles.Left)
                            | System.Windows.Forms.AnchorStyles.Right;
-            this.checkedListBox1.CheckOnClick = true;
-            this.checkedListBox1.FormattingEnabled = true;
-            this.checkedListBox1.Location = (new System.Drawing.Point(3, 22));
-            this.checkedListBox1.Name = "checkedListBox1";
-            this.checkedListBox1.Size = (new System.Drawing.Size(352, 154));
-            this.checkedListBox1.TabIndex = 1;
+            this.notebooksListBox.CheckOnClick = true;
+            this.notebooksListBox.FormattingEnabled = true;
+            this.notebooksListBox.Location = (new System.Drawing.Point(3, 22));
+            this.notebooksListBox.Name = "notebooksListBox";
+            this.notebooksListBox.Size = (new System.Drawing.Size(352, 154));
+            this.notebooksListBox.TabIndex = 1;
 
             // 
-            // textBox1
+            // nameTextBox
             // 
-            this.textBox1.Anchor = (((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            this.nameTextBox.Anchor = (((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
                                                            | System.Windows.Forms.AnchorStyles.Right));
-            this.textBox1.Font = (new System.Drawing.Font("Microsoft Sans Serif", 9.75F));
-            this.textBox1.Location = (new System.Drawing.Point(85, 206));
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = (new System.Drawing.Size(270, 22));
-            this.textBox1.TabIndex = 6;
+            this.nameTextBox.Font = (new System.Drawing.Font("Microsoft Sans Serif", 9.75F));
+            this.nameTextBox.Location = (new System.Drawing.Point(85, 206));
+            this.nameTextBox.Name = "nameTextBox";
+            this.nameTextBox.Size = (new System.Drawing.Size(270, 22));
+            this.nameTextBox.TabIndex = 6;
             // 
-            // label1
+            // notebooksListLabel
             // 
-            this.label1.AutoSize = (true);
-            this.label1.Font = (new System.Drawing.Font("Microsoft Sans Serif", 9.75F));
-            this.label1.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
-            this.label1.Location = (new System.Drawing.Point(3, 3));
-            this.label1.Name = "label1";
-            this.label1.Size = (new System.Drawing.Size(167, 16));
-            this.label1.TabIndex = 0;
-            this.label1.Text = Resources.NotebooksPage_NotebooksList;
+            this.notebooksListLabel.AutoSize = (true);
+            this.notebooksListLabel.Font = (new System.Drawing.Font("Microsoft Sans Serif", 9.75F));
+            this.notebooksListLabel.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
+            this.notebooksListLabel.Location = (new System.Drawing.Point(3, 3));
+            this.notebooksListLabel.Name = "notebooksListLabel";
+            this.notebooksListLabel.Size = (new System.Drawing.Size(167, 16));
+            this.notebooksListLabel.TabIndex = 0;
+            this.notebooksListLabel.Text = Resources.NotebooksPage_NotebooksList;
             // 
-            // label2
+            // nameLabel
             // 
-            this.label2.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-            this.label2.AutoSize = (true);
-            this.label2.Font = (new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold));
-            this.label2.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
-            this.label2.Location = (new System.Drawing.Point(26, 207));
-            this.label2.Name = "label2";
-            this.label2.Size = (new System.Drawing.Size(53, 19));
-            this.label2.TabIndex = 5;
-            this.label2.Text = "Name";
+            this.nameLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+            this.nameLabel.AutoSize = (true);
+            this.nameLabel.Font = (new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold));
+            this.nameLabel.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
+            this.nameLabel.Location = (new System.Drawing.Point(26, 207));
+            this.nameLabel.Name = "nameLabel";
+            this.nameLabel.Size = (new System.Drawing.Size(53, 19));
+            this.nameLabel.TabIndex = 5;
+            this.nameLabel.Text = "Name";
             // 
             // buttonChooseDirectory
             // 
@@ -121,29 +121,29 @@ namespace NotebookViews
             this.pathTextBox.Size = (new System.Drawing.Size(270, 22));
             this.pathTextBox.TabIndex = 8;
             // 
-            // label3
+            // newNotebookLabel
             // 
-            this.label3.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-            this.label3.AutoSize = (true);
-            this.label3.Font = (new System.Drawing.Font("Microsoft Sans Serif", 9.75F));
-            this.label3.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
-            this.label3.Location = (new System.Drawing.Point(3, 187));
-            this.label3.Name = "label3";
-            this.label3.Size = (new System.Drawing.Size(197, 16));
-            this.label3.TabIndex = 4;
-            this.label3.Text = Resources.NotebooksPage_NewNotebookParameters;
+            this.newNotebookLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+            this.newNotebookLabel.AutoSize = (true);
+            this.newNotebookLabel.Font = (new System.Drawing.Font("Microsoft Sans Serif", 9.75F));
+            this.newNotebookLabel.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
+            this.newNotebookLabel.Location = (new System.Drawing.Point(3, 187));
+            this.newNotebookLabel.Name = "newNotebookLabel";
+            this.newNotebookLabel.Size = (new System.Drawing.Size(197, 16));
+            this.newNotebookLabel.TabIndex = 4;
+            this.newNotebookLabel.Text = Resources.NotebooksPage_NewNotebookParameters;
             // 
-            // label4
+            // locationLabel
             // 
-            this.label4.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-            this.label4.AutoSize = (true);
-            this.label4.Font = (new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold));
-            this.label4.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
-            this.label4.Location = (new System.Drawing.Point(3, 235));
-            this.label4.Name = "label4";
-            this.label4.Size = (new System.Drawing.Size(76, 19));
-            this.label4.TabIndex = 7;
-            this.label4.Text = "New notebook";
+            this.locationLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+            this.locationLabel.AutoSize = (true);
+            this.locationLabel.Font = (new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold));
+            this.locationLabel.ForeColor = (System.Drawing.Color.FromArgb(255, 99, 80, 58));
+            this.locationLabel.Location = (new System.Drawing.Point(3, 235));
+            this.locationLabel.Name = "locationLabel";
+            this.locationLabel.Size = (new System.Drawing.Size(76, 19));
+            this.locationLabel.TabIndex = 7;
+            this.locationLabel.Text = "New notebook";
             // 
             // buttonSelectAll
             // 
@@ -178,12 +178,12 @@ namespace NotebookViews
             this.Controls.Add(this.buttonClear);
             this.Controls.Add(this.buttonSelectAll);
             this.Controls.Add(this.pathTextBox);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.textBox1);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.checkedListBox1);
+            this.Controls.Add(this.locationLabel);
+            this.Controls.Add(this.nameLabel);
+            this.Controls.Add(this.nameTextBox);
+            this.Controls.Add(this.newNotebookLabel);
+            this.Controls.Add(this.notebooksListLabel);
+            this.Controls.Add(this.notebooksListBox);
             this.Name = "NotebooksPage";
             this.Size = (new System.Drawing.Size(439, 259));
             this.ResumeLayout(false);
@@ -208,8 +208,8 @@ namespace NotebookViews
             if (reset)
             {
                 pathTextBox.Clear();
-                textBox1.Clear();
-                checkedListBox1.Items.Clear();
+                nameTextBox.Clear();
+                notebooksListBox.Items.Clear();
             }
             Visible = true;
         }
@@ -224,9 +224,9 @@ namespace NotebookViews
             foreach (string notebookName in notebooksNames)
             {
                 // Every notebook starts out checked.
-                checkedListBox1.Items.Add(notebookName, true);
+                notebooksListBox.Items.Add(notebookName, true);
             }
-            textBox1.Text = newNotebookName;
+            nameTextBox.Text = newNotebookName;
             // Kept apart from pathTextBox, which Browse can change, so GetSelection can compare
             // against the original folder.
             _uploadFolderName = notebooksUploadFolderName;
@@ -238,23 +238,23 @@ namespace NotebookViews
         {
             // Checks run in this order, and each one focuses the offending control before
             // throwing, so the user lands on the field that needs fixing.
-            if (this.checkedListBox1.CheckedIndices.Count == 0)
+            if (this.notebooksListBox.CheckedIndices.Count == 0)
             {
-                this.checkedListBox1.Focus();
+                this.notebooksListBox.Focus();
                 throw new InternalFailureException(Resources.NotebooksPage_ListEmpty);
             }
 
-            string name = textBox1.Text;
+            string name = nameTextBox.Text;
             if (string.IsNullOrEmpty(name))
             {
-                this.textBox1.Focus();
+                this.nameTextBox.Focus();
                 throw new InternalFailureException(Resources.NotebooksPage_NameEmpty);
             }
             // The name becomes the last path segment, so separators and other invalid file-name
             // characters are refused here.
             if (name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
             {
-                this.textBox1.Focus();
+                this.nameTextBox.Focus();
                 throw new InternalFailureException(Resources.NotebooksPage_NameInvalidSymbols);
             }
 
@@ -265,7 +265,7 @@ namespace NotebookViews
             // match is exact string equality.
             if (result == _uploadFolderName)
             {
-                this.textBox1.Focus();
+                this.nameTextBox.Focus();
                 throw new InternalFailureException(Resources.NotebooksPage_WrongLocation);
             }
 
@@ -273,8 +273,7 @@ namespace NotebookViews
             // existing file is touched. Any failure here is reported as an invalid location.
             try
             {
-                string testFilePath = Guid.NewGuid().ToString();
-                var fileInfo = new FileInfo(Path.Combine(location, testFilePath));
+                var fileInfo = new FileInfo(Path.Combine(location, Guid.NewGuid().ToString()));
                 // The stream is closed before Delete, because deleting a file with an open handle
                 // fails.
                 fileInfo.Create().Dispose();
@@ -288,8 +287,8 @@ namespace NotebookViews
 
             // CheckedIndices is copied into a plain array, which no longer follows later check
             // changes in the list.
-            var indices = new int[checkedListBox1.CheckedIndices.Count];
-            checkedListBox1.CheckedIndices.CopyTo(indices, 0);
+            var indices = new int[notebooksListBox.CheckedIndices.Count];
+            notebooksListBox.CheckedIndices.CopyTo(indices, 0);
             return new Notebooks.ImportSettings(indices, result);
         }
 
@@ -300,13 +299,13 @@ namespace NotebookViews
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void selectAll(object sender, EventArgs e)
         {
-            for (int i = 0; i < this.checkedListBox1.Items.Count; i++)
+            for (int i = 0; i < this.notebooksListBox.Items.Count; i++)
             {
                 // Only items whose state differs are changed, so ItemCheck fires just for those
                 // items.
-                if (!this.checkedListBox1.GetItemChecked(i))
+                if (!this.notebooksListBox.GetItemChecked(i))
                 {
-                    this.checkedListBox1.SetItemChecked(i, true);
+                    this.notebooksListBox.SetItemChecked(i, true);
                 }
             }
         }
@@ -314,11 +313,11 @@ namespace NotebookViews
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void clear(object sender, EventArgs e)
         {
-            for (int i = 0; i < this.checkedListBox1.Items.Count; i++)
+            for (int i = 0; i < this.notebooksListBox.Items.Count; i++)
             {
-                if (this.checkedListBox1.GetItemChecked(i))
+                if (this.notebooksListBox.GetItemChecked(i))
                 {
-                    this.checkedListBox1.SetItemChecked(i, false);
+                    this.notebooksListBox.SetItemChecked(i, false);
                 }
             }
         }

@@ -65,8 +65,8 @@ namespace Ever2One.Tests
 				using (var page = new NotebooksPage())
 				{
 					page.SetNotebooks(new[] { "A", "B", "C" }, "New", folder);
-					var list = Find<CheckedListBox>(page, "checkedListBox1");
-					var name = Find<TextBox>(page, "textBox1");
+					var list = Find<CheckedListBox>(page, "notebooksListBox");
+					var name = Find<TextBox>(page, "nameTextBox");
 					var path = Find<TextBox>(page, "pathTextBox");
 					list.SetItemChecked(1, false);
 
