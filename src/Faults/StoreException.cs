@@ -6,7 +6,7 @@ namespace Faults
     {
         private string reason;
 
-        private bool isFatal;
+        private bool canContinue;
 
         public string Reason()
         {
@@ -19,14 +19,14 @@ namespace Faults
             return !string.IsNullOrEmpty(reason);
         }
 
-        public bool IsFatal()
+        public bool CanContinue()
         {
-            return isFatal;
+            return canContinue;
         }
 
-        public StoreException(string message, bool isFatal, string reason = null) : base(message)
+        public StoreException(string message, bool canContinue, string reason = null) : base(message)
         {
-            this.isFatal = isFatal;
+            this.canContinue = canContinue;
             this.reason = reason;
         }
     }

@@ -6,7 +6,7 @@ namespace Views
 {
     internal interface IWindowView
     {
-        void ShowPage(bool visible);
+        void ShowPage(bool reset);
         /// <summary>
         /// Location and Size are write-only, so callers cannot read them back.
         /// </summary>

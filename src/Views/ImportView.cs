@@ -174,9 +174,9 @@ namespace Views
                 {
                     form.ShowDialog(this);
                 }
-                // StoreException's second argument, returned by IsFatal(), says whether the user can go on.
+                // A store error the user cannot go on from closes the wizard.
                 var storeError = next as StoreException;
-                if (storeError != null && !storeError.IsFatal())
+                if (storeError != null && !storeError.CanContinue())
                 {
                     this.closeWithoutAsking = true;
                     this.Close();
